@@ -1,0 +1,7 @@
+namespace SelreDor.Cryptography
+{
+    public interface IRSAHelper
+    {
+        string Decrypt(string value);
+    }
+}
