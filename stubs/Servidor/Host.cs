@@ -35,6 +35,7 @@ namespace Servidor
             Dados.Usa(ds => 0);
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Prefixes.Add("http://localhost:" + port + "/");
             listener.Start();
             new Thread(() => { while (true) { var c = listener.GetContext(); ThreadPool.QueueUserWorkItem(_ => Atende(c, dir)); } }) { IsBackground = true }.Start();
         }

@@ -821,9 +821,7 @@ namespace Calsazo.Forms
 			TripleDESCryptoServiceProvider provider = new TripleDESCryptoServiceProvider();
 			provider.IV = new byte[8];
 
-			PasswordDeriveBytes pdb = new PasswordDeriveBytes(password, new byte[0]);
-
-			provider.Key = pdb.CryptDeriveKey("RC2", "MD5", 128, new byte[8]);
+			provider.Key = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(password));
 
 			MemoryStream ms = new MemoryStream(msg.Length * 2);
 			CryptoStream stream = new CryptoStream(ms, provider.CreateEncryptor(), CryptoStreamMode.Write);
@@ -1150,8 +1148,7 @@ namespace Calsazo.Forms
 				var des = new TripleDESCryptoServiceProvider();
 				des.IV = new byte[8];
 
-				var pdb = new PasswordDeriveBytes(_vf, new byte[0]);
-				des.Key = pdb.CryptDeriveKey("RC2", "MD5", 128, new byte[8]);
+				des.Key = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(_vf));
 
 				var ms = new MemoryStream(base64.Length * 2);
 				var encStream = new CryptoStream(ms, des.CreateEncryptor(), CryptoStreamMode.Write);
