@@ -1,0 +1,55 @@
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalsazoReleaseNotesUC;
+using Xunit;
+
+namespace Calsazo.Tests
+{
+    [Collection("Servidor")]
+    public class ReleaseNotesTests
+    {
+        private readonly ServidorFixture _servidor;
+
+        public ReleaseNotesTests(ServidorFixture servidor)
+        {
+            _servidor = servidor;
+            // The control's proxy takes its address only from its setting; point it at the test server.
+            var settings = (ApplicationSettingsBase)typeof(UserControlReleaseNotes).Assembly
+                .GetType("CalsazoReleaseNotesUC.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["CalsazoReleaseNotesUC_servCalsazoServer_ServicoCalsazoServer"] = servidor.Url + "Servicos/ServicoCalsazoServer.asmx";
+        }
+
+        private static DataTable Notas(UserControlReleaseNotes c) =>
+            ((DataSet)typeof(UserControlReleaseNotes).GetField("_dsReleaseNotes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c)).Tables[0];
+
+        [Fact]
+        public void Pack92_KeepsGeneralAndOwnClientNotes_LabelsPacks_AddsAntigos()
+        {
+            using (var c = new UserControlReleaseNotes(new UserControl(), "92", "LABDEMO"))
+            {
+                DataTable t = Notas(c);
+                var ids = t.Rows.Cast<DataRow>().Where(r => !r.IsNull("Id")).Select(r => r["Id"].ToString()).ToList();
+                Assert.Equal(new[] { "1", "2", "3" }, ids.OrderBy(i => i));
+                Assert.Equal("Pack 90 (Fevereiro/Março 2024)", t.Select("Id = 2")[0]["Pack"]);
+                Assert.Equal("Pack 92 (Maio/Junho 2024)", t.Select("Id = 3")[0]["Pack"]);
+                Assert.Equal("Geral", t.Select("Id = 2")[0]["Modulo"]);
+                Assert.Single(t.Select("Type = 'ANTIGO' AND Pack = 'Antigos'"));
+            }
+        }
+
+        [Fact]
+        public void WithoutClient_OnlyGeneralNotes_AndNoAntigosWhenPacksSpanFiveOrMore()
+        {
+            using (var c = new UserControlReleaseNotes("1", "96", ""))
+            {
+                DataTable t = Notas(c);
+                Assert.All(t.Rows.Cast<DataRow>(), r => Assert.True(string.IsNullOrWhiteSpace(r["ClienteId"].ToString())));
+                Assert.Contains(t.Rows.Cast<DataRow>(), r => r["Pack"].ToString().StartsWith("Pack 96 ("));
+                Assert.Empty(t.Select("Type = 'ANTIGO'"));
+            }
+        }
+    }
+}
