@@ -81,6 +81,7 @@ namespace Calsazo.Forms
                 int posicaoBarra = urlServidor.IndexOf("/");
                 if (posicaoBarra >= 0)
                     urlServidor = urlServidor.Substring(0, posicaoBarra);
+                urlServidor = urlServidor.Split(':')[0];
 
                 IPAddress[] iPs = Dns.GetHostAddresses(urlServidor);
 
