@@ -190,8 +190,9 @@ namespace DevExpress.XtraBars.Ribbon
             RebuildHeader();
             var content = BuildPage(page, () => popup?.Close());
             content.Size = new Size(Math.Max(200, Math.Min(Width, content.PreferredSize.Width + 8)), BodyHeight);
-            var dropDown = popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Closed += (s, e) => BeginInvoke((Action)dropDown.Dispose);
+            // the previous popup goes now: disposing it on Closed would pull it from under a dialog its item opened
+            popup?.Dispose();
+            popup = new ToolStripDropDown { Padding = Padding.Empty };
             popup.Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
             popup.Show(this, new Point(0, header.Bottom));
         }
