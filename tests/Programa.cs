@@ -8,6 +8,10 @@ namespace Calsazo.Tests
     // The program's own classes joined as Program.Main joins them: the login window, then the main window.
     public static class Programa
     {
+        // A file of the program's folder named as the program names it (BaseDirectory + name): the test
+        // host's BaseDirectory has no final separator, so these land beside its folder.
+        public static string Ficheiro(string nome) => AppDomain.CurrentDomain.BaseDirectory + nome;
+
         public static FormLogin AbreLogin(string url)
         {
             var login = new FormLogin { Pvf = "<LOGIN_PVF>", Pvf2 = "<LOGIN_PVF2>", PathServ = url, TipoInstalacao = "Local" };

@@ -11,7 +11,7 @@ using Xunit;
 namespace Calsazo.Tests
 {
     // Starts the stand-in server (stubs/Servidor) on a free loopback port with a copy of its data.
-    public sealed class ServidorFixture : IDisposable
+    public class ServidorFixture : IDisposable
     {
         private readonly Process _processo;
         private readonly List<string> _saida = new List<string>();
@@ -19,13 +19,18 @@ namespace Calsazo.Tests
         public string Url { get; }
         public string Dados { get; }
 
-        public ServidorFixture()
+        public ServidorFixture() : this(null) { }
+
+        // The data copy changed by muda (its XML text) before the server reads it.
+        protected ServidorFixture(Func<string, string> muda)
         {
             string raiz = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(raiz, "Calsazo.sln")))
                 raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
             Dados = Path.Combine(Path.GetTempPath(), "Dados-" + Guid.NewGuid().ToString("N") + ".xml");
             File.Copy(Path.Combine(raiz, "stubs", "Servidor", "Dados.xml"), Dados);
+            if (muda != null)
+                File.WriteAllText(Dados, muda(File.ReadAllText(Dados)));
 
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -72,6 +77,17 @@ namespace Calsazo.Tests
             try { _processo.Kill(); } catch { }
             try { File.Delete(Dados); } catch { }
         }
+    }
+
+    // The server with an Active Directory setup: TIPO_LOGIN 1, every AD sign-in as rita, passwords of 12
+    // characters with no symbol required.
+    public sealed class ServidorAdFixture : ServidorFixture
+    {
+        public ServidorAdFixture() : base(d => Setup(Setup(Setup(Setup(d, "TIPO_LOGIN", "1"), "AD_LOGIN_MELNOLIA", "rita"),
+            "ADMIN_NUM_DIGITOS_MIN_PASSW", "12"), "ADMIN_PASSW_UTIL_INCLUI_SIMBOLOS", "Não")) { }
+
+        private static string Setup(string dados, string parametro, string valor) =>
+            Regex.Replace(dados, "(<EDS_PARAMETRO>" + parametro + "</EDS_PARAMETRO>\\s*<EDS_VALOR>)[^<]*", "${1}" + valor);
     }
 
     [CollectionDefinition("Servidor")]

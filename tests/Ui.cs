@@ -48,6 +48,20 @@ namespace Calsazo.Tests
             }
         }
 
+        // Runs the action once, from the message loop (a modal dialog's too), when a form of type T is shown.
+        public static void QuandoAbrir<T>(Action<T> acao) where T : Form
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Dispose();
+                acao(f);
+            };
+            t.Start();
+        }
+
         public static object Chama(object o, string metodo, params object[] args) =>
             o.GetType().GetMethods(Todos).First(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
 
