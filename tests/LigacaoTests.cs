@@ -44,7 +44,8 @@ namespace Calsazo.Tests
 
             // MenuLab.xml's two addresses, then the one in use
             Assert.Equal(new object[] { "http://127.0.0.1:8080/", "http://localhost:8080/", _servidor.Url }, urls);
-            Assert.StartsWith("Hora serv: " + DateTime.Now.ToString("dd-MM-yyyy"), hora);
+            DateTime horaServidor = DateTime.ParseExact(hora.Substring("Hora serv: ".Length), "dd-MM-yyyy HH:mm:ss", null);
+            Assert.True(Math.Abs((horaServidor - DateTime.Now).TotalMinutes) < 5, hora);
             Assert.Matches(@"^: Resposta: \d+ms\nResposta: \d+ms\nResposta: \d+ms$", Ui.UltimaMensagem());
             Assert.Equal(_servidor.Url, File.ReadLines(urlDat).Last());
 

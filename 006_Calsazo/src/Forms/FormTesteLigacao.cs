@@ -61,9 +61,7 @@ namespace Calsazo.Forms
                     return;
                 }
 
-                // The "hh" format is the 12-hour clock with no AM/PM marker, so 15:00 and 03:00
-                // both show as 03.
-                l_data_hora_serv.Text = "Hora serv: " + data_hora_servidor.ToString("dd-MM-yyyy hh:mm:ss");
+                l_data_hora_serv.Text = "Hora serv: " + data_hora_servidor.ToString("dd-MM-yyyy HH:mm:ss");
             }
             catch (Exception ex)
             {
