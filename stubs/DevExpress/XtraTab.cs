@@ -94,13 +94,16 @@ namespace DevExpress.XtraTab
         {
             base.OnControlAdded(e);
             if (e.Control is XtraTabPage p && p.Image != null) SyncImage(p);
+            // Mono selects the first page after this without raising SelectedIndexChanged: select it here
+            if (SelectedIndex < 0 && TabCount > 0) SelectedIndex = 0;
             CheckSelection();
         }
 
         protected override void OnControlRemoved(ControlEventArgs e)
         {
             base.OnControlRemoved(e);
-            CheckSelection();
+            // Mono moves the selection only after this when the removed page stood before it
+            if (SelectedIndex < TabCount) CheckSelection();
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
