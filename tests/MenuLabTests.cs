@@ -1,6 +1,15 @@
+using System;
+using System.Collections;
+using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Calsazo.Forms;
+using Calsazo.Melnolia.servUtilizadores;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTab;
+using DevExpress.XtraTab.ViewInfo;
 using Xunit;
 
 namespace Calsazo.Tests
@@ -12,15 +21,245 @@ namespace Calsazo.Tests
 
         public MenuLabTests(ServidorFixture servidor) { _servidor = servidor; }
 
+        // The ribbon item of a program, as the ribbon shows it.
+        internal static BarButtonItem Item(MenuLab m, string proId) =>
+            Ui.Campo<RibbonControl>(m, "ribbon").Pages.Cast<RibbonPage>().SelectMany(p => p.Groups.Cast<RibbonPageGroup>())
+                .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).Select(l => l.Item).OfType<BarButtonItem>().First(i => i.Name == proId);
+
+        internal static void Clica(MenuLab m, string handler, BarItem item) => Ui.Chama(m, handler, item, new ItemClickEventArgs(item, null));
+
+        internal static string[] Separadores(MenuLab m) =>
+            Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages.Cast<XtraTabPage>().Select(p => p.Text).ToArray();
+
+        internal static AlertForm[] Alertas(string titulo) => Application.OpenForms.OfType<AlertForm>().Where(f => f.Text == titulo).ToArray();
+
+        private ServicoUtilizadores Proxy() => new ServicoUtilizadores { Url = _servidor.Url + "Servicos/ServicoUtilizadores.asmx" };
+
         [Fact]
-        public void MainWindow_OpensAProgramAsATab()
+        public void MainWindow_RibbonFromTheUsersGroups_StatusBar_Title_HelpLinks()
         {
-            using (MenuLab menuLab = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
             {
-                var tabs = Ui.Campo<XtraTabControl>(menuLab, "tc_programas");
-                menuLab.AbrePrograma("Lab_Analises", false, null);
-                Ui.Espera(() => tabs.TabPages.Cast<XtraTabPage>().Any(p => p.Text == "Análises"));
+                var ribbon = Ui.Campo<RibbonControl>(m, "ribbon");
+                Assert.Equal(new[] { "Favoritos", "Processos", "Utilitários", "Analyzers" }, ribbon.Pages.Cast<RibbonPage>().Select(p => p.Name));
+                Assert.Equal(new[] { "Lab_Analises", "Lab_Resultados" },
+                    ribbon.Pages.GetPageByName("Processos").Groups.Cast<RibbonPageGroup>().SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).Select(l => l.Item.Name));
+                Assert.Equal("Apr_Sysmex", ((BarSubItem)ribbon.Pages.GetPageByName("Analyzers").Groups[0].ItemLinks[0].Item).ItemLinks[0].Item.Name);
+                Assert.Equal(" LABORATÓRIO DE DEMONSTRAÇÃO - maria silva", m.Text);
+                Assert.Equal("Maria Silva (maria)", Ui.Campo<BarStaticItem>(m, "barStaticItem_utilizador").Caption);
+                Assert.StartsWith("MenuLab - ", Ui.Campo<BarStaticItem>(m, "barStaticItem_versao").Caption);
+                Assert.Equal(BarItemVisibility.Always, Ui.Campo<BarEditItem>(m, "barEditItem_empresa").Visibility);
+                Assert.Equal(BarItemVisibility.Never, Ui.Campo<BarButtonItem>(m, "barButtonItem_releaseNotes").Visibility);
+                BarItem link = Ui.Campo<BarSubItem>(m, "barSubItem_help").ItemLinks[0].Item;
+                Assert.Equal("Leia-me do servidor", link.Caption);
+                Assert.EndsWith("/Controls/LEIAME.txt", link.Tag.ToString());
             }
+        }
+
+        // Opening from the ribbon: the tab, the instance limit (2 for Análises), the program-id and the
+        // permission checks, closing a tab, and the .exe and .bat programs (no Windows programs here).
+        [Fact]
+        public void ProgramTab_OpensWithTheUsersAccess_ChecksInstancesIdAndPermission_Closes()
+        {
+            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            {
+                var tabs = Ui.Campo<XtraTabControl>(m, "tc_programas");
+                Clica(m, "bItem_ItemClick", Item(m, "Lab_Analises"));
+                Control modulo = tabs.TabPages[0].Controls[0];
+                Assert.Equal("iae", modulo.GetType().GetProperty("tipo_acesso").GetValue(modulo));
+                Assert.Equal("Lab Central", modulo.GetType().GetProperty("Empresa").GetValue(modulo));
+                Assert.Equal("ControlAnalises - 1.0.0.0", Ui.Campo<BarStaticItem>(m, "barStaticItem_versao").Caption);
+
+                Clica(m, "bItem_ItemClick", Item(m, "Lab_Analises"));
+                Clica(m, "bItem_ItemClick", Item(m, "Lab_Analises"));
+                Assert.Equal(new[] { "Análises", "Análises" }, Separadores(m));
+
+                Ui.LimpaMensagens();
+                Clica(m, "bItem_ItemClick", Item(m, "Lab_Resultados"));
+                Ui.Espera(() => Ui.UltimaMensagem() != null);
+                Assert.StartsWith("Acesso Negado: O programa que pretende executar não possui a identificação: Lab_Resultados", Ui.UltimaMensagem());
+
+                Ui.LimpaMensagens();
+                Ui.Campo<Hashtable>(m, "_programas").Remove("Lab_Analises");
+                tabs.TabPages.Clear();
+                Clica(m, "bItem_ItemClick", Item(m, "Lab_Analises"));
+                Ui.Espera(() => Ui.UltimaMensagem() != null);
+                Assert.Equal("Aviso: O utilizador 'maria' não possui permissões de acesso ao programa 'Análises'", Ui.UltimaMensagem());
+                Assert.Empty(Separadores(m));
+
+                m.AbrePrograma("Util_Notificacoes", false, null);
+                m.AbrePrograma("Util_Notificacoes", false, null);
+                Assert.Equal(new[] { "Notificações" }, Separadores(m));
+                Ui.Chama(m, "OnTabDisposed", tabs, new ClosePageButtonEventArgs(null, tabs.TabPages[0]));
+                Assert.Empty(Separadores(m));
+                Assert.False(tabs.Visible);
+
+                Ui.LimpaMensagens();
+                m.AbrePrograma("Apr_Sysmex", false, null);
+                Ui.Espera(() => Ui.UltimaMensagem() != null);
+                Assert.Equal("Erro - Menu Principal: Erro na abertura do programa!", Ui.UltimaMensagem());
+                Ui.LimpaMensagens();
+                m.AbrePrograma("Util_Melnolia", false, null);
+                Ui.Espera(() => Ui.UltimaMensagem() != null);
+                Assert.Equal("Atenção!: Ficheiro de definições locais inexistente!", Ui.UltimaMensagem());
+            }
+        }
+
+        // The right-click menu of the ribbon lists each group's programs; clicking one toggles it in the
+        // Favoritos page and on the server.
+        [Fact]
+        public void Favourites_RightClickMenuTogglesAProgramInTheFavouritesPage()
+        {
+            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            {
+                var menu = Ui.Campo<ContextMenuStrip>(m, "_menuFavoritos");
+                var processos = (ToolStripMenuItem)menu.Items["Processos"];
+                var analises = (ToolStripMenuItem)processos.DropDownItems["Lab_Analises"];
+                var resultados = (ToolStripMenuItem)processos.DropDownItems["Lab_Resultados"];
+                Assert.True(analises.Checked);
+                Assert.False(resultados.Checked);
+                RibbonPageGroup favoritos = Ui.Campo<RibbonControl>(m, "ribbon").Pages.GetPageByName("Favoritos").Groups.GetGroupByName("Processos");
+                Func<string[]> naPagina = () => favoritos.ItemLinks.Cast<BarItemLink>().Select(l => l.Item.Name).ToArray();
+                Func<string[]> noServidor = () =>
+                {
+                    DataSet ds = null;
+                    Proxy().BuscaFavoritosPorUtilizador(m.Chave, "Menulab", "maria", ref ds);
+                    return ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["PRO_ID"].ToString()).OrderBy(s => s).ToArray();
+                };
+
+                resultados.PerformClick();
+                Assert.True(resultados.Checked);
+                Assert.Equal(new[] { "Lab_Analises", "Lab_Resultados" }, naPagina());
+                Assert.Equal(new[] { "Lab_Analises", "Lab_Resultados" }, noServidor());
+
+                resultados.PerformClick();
+                analises.PerformClick();
+                Assert.Empty(naPagina());
+                Assert.False(favoritos.Visible);
+                Assert.Empty(noServidor());
+
+                analises.PerformClick();
+                Assert.Equal(new[] { "Lab_Analises" }, noServidor());
+            }
+        }
+
+        // Choosing the other company: new key, that company's menu and access, open tabs closed.
+        [Fact]
+        public void CompanySwitch_NewKeyMenuAndAccess()
+        {
+            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            {
+                string chave = m.Chave;
+                m.AbrePrograma("Lab_Analises", false, null);
+                Ui.Campo<BarEditItem>(m, "barEditItem_empresa").EditValue = "Lab Norte";
+                Assert.Equal("Lab Norte", m.Empresa);
+                Assert.NotEqual(chave, m.Chave);
+                Assert.Empty(Separadores(m));
+                Assert.Equal(new[] { "Lab_Analises", "Util_Notificacoes" },
+                    m.DsUtilizadoresLogin.Tables["PROGRAMAS_UTILIZADOR"].Rows.Cast<DataRow>().Select(r => r["PRO_ID"].ToString()));
+                Assert.Equal("i", Ui.Campo<Hashtable>(m, "_programas")["Lab_Analises"]);
+
+                Clica(m, "bItem_ItemClick", Item(m, "Lab_Analises"));
+                Control modulo = Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages[0].Controls[0];
+                Assert.Equal("Lab Norte", modulo.GetType().GetProperty("Empresa").GetValue(modulo));
+                Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
+                Assert.Equal("i", modulo.GetType().GetProperty("tipo_acesso").GetValue(modulo));
+            }
+        }
+
+        // Unread mail alert (its button opens the notifications module), a general notification marked
+        // read when its alert closes, and the periodic refresh that shows only what is still unread.
+        [Fact]
+        public void Notifications_MailAlertOpensModule_ClosingAGeneralOneMarksItRead_TimerRefreshes()
+        {
+            foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
+            Proxy().ActualizaCampoNotificacoes("", "Util_Notificacoes", 1, 0, false);
+            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            {
+                AlertForm correio = Alertas("Correio e-Deia").Single();
+                Assert.Equal("Tem 1 mensagem por ler.", correio.AlertInfo.Text);
+                var timer = Ui.Campo<Timer>(m, "timerEmail");
+                Assert.True(timer.Enabled);
+                Assert.Equal(15 * 60 * 1000, timer.Interval);
+
+                Ui.Chama(m, "alertControlEmail_ButtonClick", null, null);
+                Assert.Equal(new[] { "Notificações" }, Separadores(m));
+
+                AlertForm geral = Alertas("Manutenção").Single();
+                Assert.Equal("1", geral.AlertInfo.Tag);
+                geral.Close();
+                DataSet ds = null;
+                Proxy().BuscaNotificacoesGerais(m.Chave, "Menulab", "maria", ref ds);
+                Assert.Empty(ds.Tables[0].Rows);
+
+                foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
+                Ui.Chama(m, "timerEmail_Tick", null, EventArgs.Empty);
+                Assert.Empty(Alertas("Manutenção"));
+                Assert.Single(Alertas("Correio e-Deia"));
+                Assert.True(timer.Enabled);
+                foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
+            }
+        }
+
+        // Info tab (system data from WMI ends in the code's own message under Mono), help tab, manual tab;
+        // a second click selects the open tab.
+        [Fact]
+        public void InfoHelpAndManualTabs()
+        {
+            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            {
+                Ui.Muda(m, "_enderecoManualColheitas", _servidor.Url + "Controls/LEIAME.txt");
+                Clica(m, "barButtonItem_informacao_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_informacao"));
+                Clica(m, "barButtonItem_ajuda_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_ajuda"));
+                Clica(m, "barButtonItem_manual_colheitas_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_manual_colheitas"));
+                Clica(m, "barButtonItem_informacao_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_informacao"));
+                Assert.Equal(new[] { "Info", "Ajuda", "Manual de Colheitas" }, Separadores(m));
+                var tabs = Ui.Campo<XtraTabControl>(m, "tc_programas");
+                Assert.Equal(0, tabs.SelectedTabPageIndex);
+                Assert.IsType<Calsazo.Melnolia.Forms.InformacoesUC>(tabs.TabPages[0].Controls[0]);
+                Ui.Espera(() => Ui.Mensagens.Any(s => s.Contains("Erro em ObtemInformacoesSistema")));
+
+                Ui.Chama(m, "OnTabDisposed", tabs, new ClosePageButtonEventArgs(null, tabs.TabPages[1]));
+                Assert.Equal(new[] { "Info", "Manual de Colheitas" }, Separadores(m));
+            }
+        }
+
+        // Ctrl+F12 (Login) logs in again and hands the new key to the open modules, Shift+F5 reloads the
+        // setup, and closing the window logs the session off.
+        [Fact]
+        public void Relogin_ReloadSetup_LogOffOnClose()
+        {
+            MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024");
+            m.AbrePrograma("Lab_Analises", false, null);
+            string chave = m.Chave;
+            var entra = new Timer { Interval = 200 };
+            entra.Tick += (s, e) =>
+            {
+                FormLogin login = Application.OpenForms.OfType<FormLogin>().FirstOrDefault();
+                if (login == null || !Ui.Campo<Control>(login, "pb_OK").Enabled) return;
+                entra.Stop();
+                Programa.Entra(login, "maria", "Maria#2024");
+            };
+            entra.Start();
+            Ui.Chama(m, "Login");
+            entra.Dispose();
+            Assert.NotEqual(chave, m.Chave);
+            Control modulo = Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages[0].Controls[0];
+            Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
+            string fora;
+            DataSet ds;
+            Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out fora, out ds));
+
+            m.Text = "";
+            Ui.Chama(m, "ObtemSetupGeral");
+            Ui.Chama(m, "AfectaTituloDeProgramaELaboratorio");
+            Assert.Equal(" LABORATÓRIO DE DEMONSTRAÇÃO - maria silva", m.Text);
+
+            chave = m.Chave;
+            m.Close();
+            m.Dispose();
+            Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out fora, out ds));
+            foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
         }
     }
 }
