@@ -185,6 +185,12 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             base.SetError(control, value);
             if (!withErrors.Contains(control)) withErrors.Add(control);
+            // DevExpress draws the icon inside the editor. Mono's icon is a small control beside the editor in its parent, behind it,
+            // and scaled with the form (off the login window): put it inside the editor's right edge, at the icon's size, in front.
+            SetIconPadding(control, -Icon.Width - 2);
+            if (control.Parent == null) return;
+            foreach (var w in control.Parent.Controls.Cast<Control>().Where(c => c.GetType().DeclaringType == typeof(ErrorProvider)
+                && control.Bounds.Contains(c.Left + c.Width / 2, c.Top + c.Height / 2)).ToList()) { w.Size = Icon.Size; w.BringToFront(); }
         }
         public void ClearErrors()
         {
