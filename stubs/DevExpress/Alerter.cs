@@ -12,12 +12,11 @@ namespace DevExpress.XtraBars.Alerter
 {
     public class AlertInfo
     {
-        public AlertInfo(string caption, string text) { Caption = caption; Text = text; }
-        public string Caption { get; set; }
-        public string Text { get; set; }
-        public string HotTrackedText { get; set; }
-        public Image Image { get; set; }
-        public object Tag { get; set; }
+        internal AlertInfo(string caption, string text, Image image, object tag) { Caption = caption; Text = text; Image = image; Tag = tag; }
+        internal string Caption { get; }
+        public string Text { get; }
+        internal Image Image { get; }
+        public object Tag { get; }
     }
 
     public class AlertButtonImageOptions { public Image Image { get; set; } }
@@ -29,8 +28,7 @@ namespace DevExpress.XtraBars.Alerter
         public string Hint { get; set; }
         public AlertButtonImageOptions ImageOptions { get; } = new AlertButtonImageOptions();
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public bool Down { get; private set; }
-        public void SetDown(bool down) { Down = down; DownChanged?.Invoke(down); }
+        public void SetDown(bool down) => DownChanged?.Invoke(down);
     }
 
     public class AlertButtonCollection : Collection<AlertButton>
@@ -38,19 +36,13 @@ namespace DevExpress.XtraBars.Alerter
         public AlertButton PinButton { get; } = new AlertButton { Name = "Pin", Hint = "Fixar" };
     }
 
-    public class AlertButtonClickEventArgs : EventArgs
-    {
-        public AlertButtonClickEventArgs(AlertButton button, AlertForm form) { Button = button; AlertForm = form; }
-        public AlertButton Button { get; }
-        public AlertForm AlertForm { get; }
-    }
+    public class AlertButtonClickEventArgs : EventArgs { }
     public delegate void AlertButtonClickEventHandler(object sender, AlertButtonClickEventArgs e);
 
     public class AlertFormLoadEventArgs : EventArgs
     {
-        public AlertFormLoadEventArgs(AlertForm form) { AlertForm = form; }
-        public AlertForm AlertForm { get; }
-        public AlertButtonCollection Buttons => AlertForm.Buttons;
+        public AlertFormLoadEventArgs(AlertForm form) { Buttons = form.Buttons; }
+        public AlertButtonCollection Buttons { get; }
     }
     public delegate void AlertFormLoadEventHandler(object sender, AlertFormLoadEventArgs e);
 
@@ -93,8 +85,7 @@ namespace DevExpress.XtraBars.Alerter
                 var btn = new Button { Image = b.Image == null ? null : new Bitmap(b.Image, 16, 16), Text = b.Image == null ? b.Hint : "", Size = new Size(b.Image == null ? 90 : 26, 24), FlatStyle = FlatStyle.Flat };
                 btn.FlatAppearance.BorderSize = 0;
                 tips.SetToolTip(btn, b.Hint);
-                var button = b;
-                btn.Click += (s, e) => control.RaiseButtonClick(new AlertButtonClickEventArgs(button, this));
+                btn.Click += (s, e) => control.RaiseButtonClick(new AlertButtonClickEventArgs());
                 bar.Controls.Add(btn);
             }
             pin = new CheckBox { Text = Buttons.PinButton.Hint, Appearance = Appearance.Button, AutoSize = true, Visible = control.ShowPinButton };
@@ -107,7 +98,7 @@ namespace DevExpress.XtraBars.Alerter
         }
 
         public AlertInfo AlertInfo { get; }
-        public AlertButtonCollection Buttons { get; } = new AlertButtonCollection();
+        internal AlertButtonCollection Buttons { get; } = new AlertButtonCollection();
 
         protected override bool ShowWithoutActivation => true;
 
@@ -149,11 +140,11 @@ namespace DevExpress.XtraBars.Alerter
         internal void RaiseFormLoad(AlertFormLoadEventArgs e) => FormLoad?.Invoke(this, e);
         internal void RaiseFormClosing(AlertFormClosingEventArgs e) => FormClosing?.Invoke(this, e);
 
-        public void Show(Form owner, string caption, string text) => Show(owner, new AlertInfo(caption, text));
+        public void Show(Form owner, string caption, string text) => Show(owner, new AlertInfo(caption, text, null, null));
         public void Show(Form owner, string caption, string text, string hotTrackedText, Image image, object tag) =>
-            Show(owner, new AlertInfo(caption, text) { HotTrackedText = hotTrackedText, Image = image, Tag = tag });
+            Show(owner, new AlertInfo(caption, text, image, tag));
 
-        public void Show(Form owner, AlertInfo info)
+        void Show(Form owner, AlertInfo info)
         {
             if (owner != null && owner.InvokeRequired) { owner.BeginInvoke((Action)(() => Show(owner, info))); return; }
             new AlertForm(this, info).Show();

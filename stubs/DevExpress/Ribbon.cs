@@ -58,14 +58,11 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPage : Component
     {
-        string name, text; Image image; bool visible = true;
+        string name; Image image;
         public string Name { get => name; set { name = value; BarNotify.Changed(); } }
-        public string Text { get => text; set { text = value; BarNotify.Changed(); } }
         public Image Image { get => image; set { image = value; BarNotify.Changed(); } }
-        public bool Visible { get => visible; set { visible = value; BarNotify.Changed(); } }
         public object Tag { get; set; }
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
-        internal string Caption => string.IsNullOrEmpty(text) ? name : text;
     }
 
     public class RibbonPageCollection : Collection<RibbonPage>
@@ -221,10 +218,10 @@ namespace DevExpress.XtraBars.Ribbon
         {
             header.SuspendLayout();
             foreach (ToolStripItem t in header.Items.Cast<ToolStripItem>().ToList()) t.Dispose();
-            foreach (var p in Pages.Where(p => p.Visible))
+            foreach (var p in Pages)
             {
                 var page = p;
-                var b = new ToolStripButton(p.Caption, p.Image) { Tag = p, Checked = p == selected, ToolTipText = p.Caption };
+                var b = new ToolStripButton(p.Name, p.Image) { Tag = p, Checked = p == selected, ToolTipText = p.Name };
                 b.Click += (s, e) => OnHeaderClick(page);
                 header.Items.Add(b);
             }
@@ -233,7 +230,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         void Rebuild()
         {
-            if (selected == null || !Pages.Contains(selected) || !selected.Visible) selected = Pages.FirstOrDefault(p => p.Visible);
+            if (selected == null || !Pages.Contains(selected)) selected = Pages.FirstOrDefault();
             RebuildHeader();
             body.SuspendLayout();
             foreach (Control c in body.Controls.OfType<Control>().ToList()) c.Dispose();

@@ -91,9 +91,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; }
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -129,8 +128,7 @@ namespace DevExpress.XtraBars
     public class BarButtonItem : BarItem
     {
         public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; }
-        public BarManager Manager { get; }
+        public BarButtonItem(BarManager manager, string caption) { Caption = caption; }
     }
 
     public class BarStaticItem : BarItem
@@ -185,7 +183,7 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item) { }
-        public BarItem Item { get; }
+        internal BarItem Item { get; }
     }
 
     // Persisted links of a sub item: adding them adds the links the sub item shows.

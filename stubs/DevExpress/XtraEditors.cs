@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors
     {
         public XtraForm() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public Image BackgroundImageStore { get => BackgroundImage; set => BackgroundImage = value; }
         public ImageLayout BackgroundImageLayoutStore { get => BackgroundImageLayout; set => BackgroundImageLayout = value; }
@@ -111,7 +110,6 @@ namespace DevExpress.XtraEditors
     {
         public TextEdit() { Properties = new RepositoryItemTextEdit { Owner = this }; Properties.ApplyTo(this); }
         public RepositoryItemTextEdit Properties { get; }
-        public object EditValue { get => Text; set => Text = value?.ToString() ?? ""; }
     }
 
     public class ComboBoxEdit : ComboBox
@@ -212,11 +210,10 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
             KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed, AppearanceObject appearanceDisabled,
-            string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor) : this(kind) { }
-        public ButtonPredefines Kind { get; }
+            string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor) { }
     }
 
     public class EditorButtonCollection : List<EditorButton> { }

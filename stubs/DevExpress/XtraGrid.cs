@@ -160,8 +160,8 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
-        public GridColumn Column { get; }
-        public ColumnSortOrder SortOrder { get; }
+        internal GridColumn Column { get; }
+        internal ColumnSortOrder SortOrder { get; }
     }
 
     public class GridColumnSortInfoCollection : List<GridColumnSortInfo> { }
@@ -181,8 +181,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
-        public int RowHandle { get; }
+        public RowCellCustomDrawEventArgs(GridColumn column, object cellValue, AppearanceObject appearance) { Column = column; CellValue = cellValue; Appearance = appearance; }
         public GridColumn Column { get; }
         public object CellValue { get; }
         public AppearanceObject Appearance { get; }
@@ -254,11 +253,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellClickEventArgs : MouseEventArgs
     {
-        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column, object cellValue) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
-        { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
+        { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
     }
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
@@ -272,7 +270,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellStyleEventArgs : RowCellCustomDrawEventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) : base(rowHandle, column, cellValue, appearance) { }
+        public RowCellStyleEventArgs(GridColumn column, object cellValue, AppearanceObject appearance) : base(column, cellValue, appearance) { }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
@@ -408,8 +406,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             else
             {
                 RowStyle?.Invoke(this, new RowStyleEventArgs(e.RowIndex, appearance));
-                RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, col, e.Value, appearance));
-                CustomDrawCell?.Invoke(this, new RowCellCustomDrawEventArgs(e.RowIndex, col, e.Value, appearance));
+                RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(col, e.Value, appearance));
+                CustomDrawCell?.Invoke(this, new RowCellCustomDrawEventArgs(col, e.Value, appearance));
             }
             appearance.ApplyTo(e.CellStyle);
         }
@@ -418,7 +416,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var col = GridControl.Columns[e.ColumnIndex].Tag as GridColumn;
-            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, e.RowIndex, col, col == null ? null : GetRowCellValue(e.RowIndex, col.FieldName)));
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, e.RowIndex, col));
         }
 
         public DataRow GetDataRow(int rowHandle) => RowView(rowHandle)?.Row;

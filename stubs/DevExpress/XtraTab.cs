@@ -15,8 +15,7 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
+        public TabPageChangedEventArgs(XtraTabPage page) { Page = page; }
         public XtraTabPage Page { get; }
     }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
@@ -76,11 +75,8 @@ namespace DevExpress.XtraTab
             var page = menuPage;
             menu.Items.Add("Fechar", null, (s, a) => RaiseClose(page));
             foreach (var b in CustomHeaderButtons.Where(b => b.Visible))
-            {
-                var button = b;
                 menu.Items.Add(b.Kind == ButtonPredefines.SpinLeft ? "Mover separador <" : b.Kind == ButtonPredefines.SpinRight ? "Mover separador >" : b.Kind.ToString(), null,
-                    (s, a) => { SelectedTab = page; CustomHeaderButtonClick?.Invoke(this, new CustomHeaderButtonEventArgs(button)); });
-            }
+                    (s, a) => { SelectedTab = page; CustomHeaderButtonClick?.Invoke(this, new CustomHeaderButtonEventArgs()); });
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -116,9 +112,8 @@ namespace DevExpress.XtraTab
         {
             var page = TabCount == 0 ? null : SelectedTabPage;
             if (page == current) return;
-            var prev = current;
             current = page;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(page));
         }
 
         public void BeginInit() { }
@@ -131,7 +126,7 @@ namespace DevExpress.XtraTab.Buttons
     public class CustomHeaderButton
     {
         public CustomHeaderButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; }
+        internal ButtonPredefines Kind { get; }
         public bool Visible { get; set; } = true;
     }
 
@@ -142,15 +137,10 @@ namespace DevExpress.XtraTab.ViewInfo
 {
     public class ClosePageButtonEventArgs : EventArgs
     {
-        public ClosePageButtonEventArgs(object prevPage, object page) { PrevPage = prevPage; Page = page; }
-        public object PrevPage { get; }
+        public ClosePageButtonEventArgs(object prevPage, object page) { Page = page; }
         public object Page { get; }
     }
 
-    public class CustomHeaderButtonEventArgs : EventArgs
-    {
-        public CustomHeaderButtonEventArgs(CustomHeaderButton button) { Button = button; }
-        public CustomHeaderButton Button { get; }
-    }
+    public class CustomHeaderButtonEventArgs : EventArgs { }
     public delegate void CustomHeaderButtonEventHandler(object sender, CustomHeaderButtonEventArgs e);
 }

@@ -20,7 +20,6 @@ namespace Syncfusion.Windows.Forms.Grid
         readonly DataGridView grid;
         internal GridBoundColumnsCollection(DataGridView grid) { this.grid = grid; }
         IEnumerable<GridBoundColumn> Items => grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => new GridBoundColumn(c));
-        public int Count => grid.Columns.Count;
         public IEnumerator<GridBoundColumn> GetEnumerator() => Items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -31,7 +30,7 @@ namespace Syncfusion.Windows.Forms.Grid
         public GridBoundColumnsCollection InternalColumns { get; }
     }
 
-    // A data-bound grid: a control holding a DataGridView that shows its DataSource.
+    // A data-bound grid: a control holding a DataGridView whose columns are its bound columns.
     public class GridDataBoundGrid : Control
     {
         readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, ReadOnly = true };
@@ -40,7 +39,6 @@ namespace Syncfusion.Windows.Forms.Grid
             Controls.Add(grid);
             Binder = new GridModelDataBinder(grid);
         }
-        public object DataSource { get => grid.DataSource; set => grid.DataSource = value; }
         public GridModelDataBinder Binder { get; }
     }
 }
