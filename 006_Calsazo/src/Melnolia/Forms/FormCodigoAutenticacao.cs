@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -16,8 +15,6 @@ namespace Calsazo.Melnolia.Forms
     /// </summary>
     public class FormCodigoAutenticacao : XtraForm
     {
-        public const string TipoTotp = "TOTP";
-
         public ServicoUtilizadores ServUtilizadores { get; set; }
         public string Key { get; set; }
         public string Login { get; set; }
@@ -28,44 +25,102 @@ namespace Calsazo.Melnolia.Forms
         private CheckBox cb_totp;
         private Label l_erro;
         private Button b_ok;
-        private Button b_reenviar;
         private Button b_cancelar;
 
         public FormCodigoAutenticacao()
         {
             InitializeComponent();
-            Mfas = new List<string>();
         }
 
+        #region Windows Form Designer generated code
         private void InitializeComponent()
         {
-            this.l_mensagem = new Label { Location = new Point(12, 12), Size = new Size(356, 40) };
-            this.tb_codigo = new TextBox { Location = new Point(12, 58), Size = new Size(356, 26), Font = new Font("Tahoma", 12F), MaxLength = 20 };
-            this.cb_totp = new CheckBox { Location = new Point(12, 90), Size = new Size(356, 20), Text = "Código da aplicação de autenticação", Visible = false };
-            this.l_erro = new Label { Location = new Point(12, 112), Size = new Size(356, 34), ForeColor = Color.Firebrick };
-            this.b_ok = new Button { Location = new Point(132, 152), Size = new Size(75, 26), Text = "OK" };
-            this.b_reenviar = new Button { Location = new Point(213, 152), Size = new Size(75, 26), Text = "Reenviar" };
-            this.b_cancelar = new Button { Location = new Point(294, 152), Size = new Size(75, 26), Text = "Cancelar", DialogResult = DialogResult.Cancel };
-
-            this.b_ok.Click += new EventHandler(this.b_ok_Click);
-            this.b_reenviar.Click += new EventHandler(this.b_reenviar_Click);
-
+            this.l_mensagem = new System.Windows.Forms.Label();
+            this.tb_codigo = new System.Windows.Forms.TextBox();
+            this.cb_totp = new System.Windows.Forms.CheckBox();
+            this.l_erro = new System.Windows.Forms.Label();
+            this.b_ok = new System.Windows.Forms.Button();
+            this.b_cancelar = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // l_mensagem
+            // 
+            this.l_mensagem.Location = new System.Drawing.Point(12, 12);
+            this.l_mensagem.Name = "l_mensagem";
+            this.l_mensagem.Size = new System.Drawing.Size(356, 40);
+            this.l_mensagem.TabIndex = 0;
+            // 
+            // tb_codigo
+            // 
+            this.tb_codigo.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.tb_codigo.Location = new System.Drawing.Point(12, 58);
+            this.tb_codigo.Name = "tb_codigo";
+            this.tb_codigo.Size = new System.Drawing.Size(356, 26);
+            this.tb_codigo.TabIndex = 1;
+            // 
+            // cb_totp
+            // 
+            this.cb_totp.Location = new System.Drawing.Point(12, 90);
+            this.cb_totp.Name = "cb_totp";
+            this.cb_totp.Size = new System.Drawing.Size(356, 20);
+            this.cb_totp.TabIndex = 2;
+            this.cb_totp.Text = "Código da aplicação de autenticação";
+            this.cb_totp.Visible = false;
+            // 
+            // l_erro
+            // 
+            this.l_erro.ForeColor = System.Drawing.Color.Firebrick;
+            this.l_erro.Location = new System.Drawing.Point(12, 112);
+            this.l_erro.Name = "l_erro";
+            this.l_erro.Size = new System.Drawing.Size(356, 34);
+            this.l_erro.TabIndex = 3;
+            // 
+            // b_ok
+            // 
+            this.b_ok.Location = new System.Drawing.Point(213, 152);
+            this.b_ok.Name = "b_ok";
+            this.b_ok.Size = new System.Drawing.Size(75, 26);
+            this.b_ok.TabIndex = 4;
+            this.b_ok.Text = "OK";
+            this.b_ok.Click += new System.EventHandler(this.b_ok_Click);
+            // 
+            // b_cancelar
+            // 
+            this.b_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.b_cancelar.Location = new System.Drawing.Point(294, 152);
+            this.b_cancelar.Name = "b_cancelar";
+            this.b_cancelar.Size = new System.Drawing.Size(75, 26);
+            this.b_cancelar.TabIndex = 5;
+            this.b_cancelar.Text = "Cancelar";
+            // 
+            // FormCodigoAutenticacao
+            // 
             this.AcceptButton = this.b_ok;
             this.CancelButton = this.b_cancelar;
-            this.ClientSize = new Size(380, 190);
-            this.Controls.AddRange(new Control[] { this.l_mensagem, this.tb_codigo, this.cb_totp, this.l_erro, this.b_ok, this.b_reenviar, this.b_cancelar });
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.ClientSize = new System.Drawing.Size(380, 190);
+            this.Controls.Add(this.b_cancelar);
+            this.Controls.Add(this.b_ok);
+            this.Controls.Add(this.l_erro);
+            this.Controls.Add(this.cb_totp);
+            this.Controls.Add(this.tb_codigo);
+            this.Controls.Add(this.l_mensagem);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
+            this.Name = "FormCodigoAutenticacao";
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Autenticação de 2 fatores";
-            this.Load += new EventHandler(this.FormCodigoAutenticacao_Load);
+            this.Load += new System.EventHandler(this.FormCodigoAutenticacao_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
         }
+        #endregion
 
         private static bool EhTotp(string tipo)
         {
-            return string.Equals((tipo ?? string.Empty).Trim(), TipoTotp, StringComparison.OrdinalIgnoreCase);
+            return string.Equals(tipo.Trim(), "TOTP", StringComparison.OrdinalIgnoreCase);
         }
 
         private string[] FatoresEnvio
@@ -83,7 +138,6 @@ namespace Calsazo.Melnolia.Forms
             if (FatoresEnvio.Length == 0)
             {
                 this.l_mensagem.Text = "Introduza o código da aplicação de autenticação.";
-                this.b_reenviar.Visible = false;
                 this.cb_totp.Checked = true;
             }
             else
@@ -102,8 +156,7 @@ namespace Calsazo.Melnolia.Forms
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                string resultado = ServUtilizadores.SendMFACode(Key, "Login", Login, FatoresEnvio);
-                this.l_erro.Text = resultado ?? string.Empty;
+                this.l_erro.Text = ServUtilizadores.SendMFACode(Key, "Login", Login, FatoresEnvio);
             }
             catch (Exception ex)
             {
@@ -115,24 +168,12 @@ namespace Calsazo.Melnolia.Forms
             }
         }
 
-        private void b_reenviar_Click(object sender, EventArgs e)
-        {
-            EnviaCodigo();
-        }
-
         private void b_ok_Click(object sender, EventArgs e)
         {
-            string codigo = this.tb_codigo.Text.Trim();
-            if (codigo == string.Empty)
-            {
-                this.l_erro.Text = "Introduza o código.";
-                return;
-            }
-
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                string resultado = ServUtilizadores.CheckMFACode(Key, "Login", Login, codigo, this.cb_totp.Checked);
+                string resultado = ServUtilizadores.CheckMFACode(Key, "Login", Login, this.tb_codigo.Text, this.cb_totp.Checked);
 
                 if (string.IsNullOrEmpty(resultado))
                 {
