@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace CalsazoReleaseNotesUC
@@ -13,18 +12,35 @@ namespace CalsazoReleaseNotesUC
 
         public FormOldReleaseNotes(UserControl ucReleaseNotesOld)
         {
+            InitializeComponent();
+
             _ucReleaseNotesOld = ucReleaseNotesOld;
-
-            Text = "Release Notes Antigas";
-            StartPosition = FormStartPosition.CenterParent;
-            Size = new Size(1000, 700);
-            ShowIcon = false;
-            ShowInTaskbar = false;
-
             _ucReleaseNotesOld.Dock = DockStyle.Fill;
             Controls.Add(_ucReleaseNotesOld);
+        }
 
-            FormClosed += (s, e) => Controls.Remove(_ucReleaseNotesOld);
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FormOldReleaseNotes
+            // 
+            this.ClientSize = new System.Drawing.Size(984, 661);
+            this.Name = "FormOldReleaseNotes";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Release Notes Antigas";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormOldReleaseNotes_FormClosed);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private void FormOldReleaseNotes_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Controls.Remove(_ucReleaseNotesOld);
         }
     }
 }

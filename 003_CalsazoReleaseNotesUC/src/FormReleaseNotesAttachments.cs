@@ -1,82 +1,79 @@
 using System;
 using System.Data;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace CalsazoReleaseNotesUC
 {
     /// <summary>
     /// Lists the attachments of a release note (the rows of ObtemReleaseNoteAttachs) and opens the
-    /// one chosen: its bytes (the first byte[] column) are written to a temporary file under its
-    /// name (FileName, or Nome/Name, or the first text column) and opened with the system's program.
+    /// one chosen: its FileData is written to a temporary file named FileName and opened with the
+    /// system's program.
     /// </summary>
     public class FormReleaseNotesAttachments : Form
     {
-        private static readonly string[] _colunasNome = { "FileName", "Nome", "Name" };
-
         private readonly DataTable _dtAttachments;
-        private readonly DataColumn _colNome;
-        private readonly DataColumn _colDados;
-        private readonly ListBox lb_attachments;
-        private readonly Button b_abrir;
+        private ListBox lb_attachments;
+        private Button b_abrir;
 
         public FormReleaseNotesAttachments(DataTable dtAttachments)
         {
+            InitializeComponent();
+
             _dtAttachments = dtAttachments;
-            _colNome = _colunasNome.Where(c => dtAttachments.Columns.Contains(c)).Select(c => dtAttachments.Columns[c]).FirstOrDefault()
-                ?? dtAttachments.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(string));
-            _colDados = dtAttachments.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(byte[]));
-
-            Text = "Anexos";
-            StartPosition = FormStartPosition.CenterParent;
-            Size = new Size(420, 300);
-            ShowIcon = false;
-
-            lb_attachments = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
-            b_abrir = new Button { Dock = DockStyle.Bottom, Text = "Abrir", Height = 30 };
-
             foreach (DataRow row in dtAttachments.Rows)
-                lb_attachments.Items.Add(NomeFicheiro(row));
-            if (lb_attachments.Items.Count > 0)
-                lb_attachments.SelectedIndex = 0;
-
-            lb_attachments.DoubleClick += (s, e) => AbreAnexo();
-            b_abrir.Click += (s, e) => AbreAnexo();
-
-            Controls.Add(lb_attachments);
-            Controls.Add(b_abrir);
+                this.lb_attachments.Items.Add(Path.GetFileName(row["FileName"].ToString()));
+            this.lb_attachments.SelectedIndex = 0;
         }
 
-        private string NomeFicheiro(DataRow row)
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
         {
-            string nome = _colNome != null ? row[_colNome].ToString().Trim() : string.Empty;
-            if (nome == string.Empty)
-                nome = "Anexo" + (_dtAttachments.Rows.IndexOf(row) + 1);
-            return Path.GetFileName(nome.Replace('\\', '/'));
+            this.lb_attachments = new System.Windows.Forms.ListBox();
+            this.b_abrir = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // lb_attachments
+            // 
+            this.lb_attachments.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lb_attachments.IntegralHeight = false;
+            this.lb_attachments.Name = "lb_attachments";
+            this.lb_attachments.TabIndex = 0;
+            this.lb_attachments.DoubleClick += new System.EventHandler(this.b_abrir_Click);
+            // 
+            // b_abrir
+            // 
+            this.b_abrir.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.b_abrir.Name = "b_abrir";
+            this.b_abrir.Size = new System.Drawing.Size(404, 30);
+            this.b_abrir.TabIndex = 1;
+            this.b_abrir.Text = "Abrir";
+            this.b_abrir.Click += new System.EventHandler(this.b_abrir_Click);
+            // 
+            // FormReleaseNotesAttachments
+            // 
+            this.ClientSize = new System.Drawing.Size(404, 261);
+            this.Controls.Add(this.lb_attachments);
+            this.Controls.Add(this.b_abrir);
+            this.Name = "FormReleaseNotesAttachments";
+            this.ShowIcon = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Anexos";
+            this.ResumeLayout(false);
+
         }
+        #endregion
 
-        private void AbreAnexo()
+        private void b_abrir_Click(object sender, EventArgs e)
         {
-            if (lb_attachments.SelectedIndex < 0) return;
-
-            DataRow row = _dtAttachments.Rows[lb_attachments.SelectedIndex];
-
             try
             {
-                if (_colDados == null || row.IsNull(_colDados))
-                {
-                    MessageBox.Show("O anexo não tem conteúdo.", "Anexos", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-
                 string pasta = Path.Combine(Path.GetTempPath(), "ReleaseNotes", Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(pasta);
 
                 string ficheiro = Path.Combine(pasta, (string)lb_attachments.SelectedItem);
-                File.WriteAllBytes(ficheiro, (byte[])row[_colDados]);
+                File.WriteAllBytes(ficheiro, (byte[])_dtAttachments.Rows[lb_attachments.SelectedIndex]["FileData"]);
 
                 Process.Start(ficheiro);
             }
