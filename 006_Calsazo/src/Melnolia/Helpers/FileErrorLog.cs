@@ -8,16 +8,8 @@ namespace Calsazo.Melnolia.Helpers
     /// </summary>
     public static class FileErrorLog
     {
-        private static readonly object _lock = new object();
-
-        public static string Ficheiro
-        {
-            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MenuLabErros.log"); }
-        }
-
         public static void LogErro(Exception ex)
         {
-            if (ex == null) return;
             LogErro(string.Format("{0}{1}{2}", ex.Message, Environment.NewLine, ex.StackTrace));
         }
 
@@ -25,8 +17,7 @@ namespace Calsazo.Melnolia.Helpers
         {
             try
             {
-                lock (_lock)
-                    File.AppendAllText(Ficheiro, string.Format("{0:yyyy-MM-dd HH:mm:ss} {1}{2}", DateTime.Now, erro, Environment.NewLine));
+                File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MenuLabErros.log"), string.Format("{0:yyyy-MM-dd HH:mm:ss} {1}{2}", DateTime.Now, erro, Environment.NewLine));
             }
             catch (Exception)
             {

@@ -13,7 +13,6 @@ namespace Calsazo.Melnolia.Components.BusinessLogic.Icmp
 
         public Icmp(IPAddress host)
         {
-            if (host == null) throw new ArgumentNullException("host");
             _host = host;
         }
 
@@ -26,7 +25,7 @@ namespace Calsazo.Melnolia.Components.BusinessLogic.Icmp
             {
                 PingReply reply = ping.Send(_host, timeout);
 
-                if (reply == null || reply.Status != IPStatus.Success)
+                if (reply.Status != IPStatus.Success)
                     return TimeSpan.MaxValue;
 
                 return TimeSpan.FromMilliseconds(reply.RoundtripTime);
