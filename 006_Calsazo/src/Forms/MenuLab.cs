@@ -1207,6 +1207,10 @@ namespace Calsazo.Forms
 
                 _TelmeVanucoes = new Melnolia_Traducoes(_servTraducoes, _idioma, this.Chave, false);
 
+                // the links of the previous run stand before the first of the designer's help items
+                while (this.barSubItem_help.ItemLinks[0].Item != this.barButtonItem_apagaFicheiros)
+                    this.barSubItem_help.ItemLinks.RemoveAt(0);
+
                 DataRow[] drLinks = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO LIKE 'MENULAB_LINK%' AND EDS_VALOR <> ''");
                 foreach (DataRow drLink in drLinks)
                 {
