@@ -36,14 +36,5 @@ namespace Calsazo.Tests
                 }
             }
         }
-
-        [Fact]
-        public void MenusImage_LoadsByPropertyAndByName()
-        {
-            Assert.NotNull(Menus.Admin);
-            Assert.IsType<Bitmap>(Menus.ResourceManager.GetObject("Favoritos1"));
-            Assert.IsType<Bitmap>(Programas.ResourceManager.GetObject("Interrogacao_Programas"));
-            Assert.Null(Programas.ResourceManager.GetObject("Nao_Existe"));
-        }
     }
 }

@@ -31,7 +31,10 @@ namespace Calsazo.Tests
         [Fact]
         public void Dashboard_ResultGrids_Alerts_SettingsDialog()
         {
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            var servico = new Calsazo.Melnolia.servUtilizadores.ServicoUtilizadores { Url = _servidor.Url + "Servicos/ServicoUtilizadores.asmx" };
+            // the general notification unread, whatever the notifications test did
+            servico.ActualizaCampoNotificacoes("", "Util_Notificacoes", 1, 0, false);
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
                 var painel = Ui.Campo<PanelControl>(m, "panelControl_Dashboard");
                 Assert.True(painel.Visible);
@@ -42,7 +45,7 @@ namespace Calsazo.Tests
 
                 Ui.Chama(m, "NotificacoesDashboard");
                 AlertForm alerta = MenuLabTests.Alertas("Notificacoes").Last();
-                Assert.Contains("NTF_ASSUNTO: Manutenção", alerta.AlertInfo.Text);
+                Assert.Contains("NTF_ASSUNTO: Manutenção", MenuLabTests.Texto(alerta));
                 alerta.Close();
 
                 var escolhe = new Timer { Interval = 200 };
@@ -62,7 +65,6 @@ namespace Calsazo.Tests
                 Assert.False(Ui.Campo<NavBarControl>(m, "navBarControl_Pesquisas").Groups["navBarGroup_Lotes"].Visible);
                 Assert.True(Ui.Campo<NavBarControl>(m, "navBarControl_Pesquisas").Groups["navBarGroup_Notificacoes"].Visible);
 
-                var servico = new Calsazo.Melnolia.servUtilizadores.ServicoUtilizadores { Url = _servidor.Url + "Servicos/ServicoUtilizadores.asmx" };
                 DataSet ds = null;
                 servico.ObtemUtilizadorDashboardSettings(m.Chave, "Menulab", "maria", ref ds);
                 Assert.Equal("1", ds.Tables[0].Rows[0]["UDS_DOCK"].ToString());
@@ -74,7 +76,7 @@ namespace Calsazo.Tests
                 Assert.False(painel.Visible);
                 MenuLabTests.Clica(m, "barButtonItem_dashboard_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_dashboard"));
                 Assert.True(painel.Visible);
-            }
+            });
         }
 
         // Administrators get the release-notes tab with the notes of the setup's pack; a second click
@@ -85,7 +87,7 @@ namespace Calsazo.Tests
             var settings = (ApplicationSettingsBase)typeof(UserControlReleaseNotes).Assembly
                 .GetType("CalsazoReleaseNotesUC.Properties.Settings").GetProperty("Default").GetValue(null);
             settings["CalsazoReleaseNotesUC_servCalsazoServer_ServicoCalsazoServer"] = _servidor.Url + "Servicos/ServicoCalsazoServer.asmx";
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "admin", "Admin#2024"))
+            Programa.Arranca(_servidor.Url, "admin", "Admin#2024", m =>
             {
                 var botao = Ui.Campo<BarButtonItem>(m, "barButtonItem_releaseNotes");
                 Assert.Equal(BarItemVisibility.Always, botao.Visibility);
@@ -96,7 +98,7 @@ namespace Calsazo.Tests
                 DataTable t = Ui.Campo<DataSet>(notas, "_dsReleaseNotes").Tables[0];
                 Assert.Contains(t.Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "Notificações gerais");
                 Assert.Equal("95", Ui.Campo<ComboBoxEdit>(notas, "cb_packs").Text);
-            }
+            });
             foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
         }
     }

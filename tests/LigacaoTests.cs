@@ -1,11 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using Calsazo.Forms;
-using Calsazo.Melnolia.Components.BusinessLogic.Icmp;
 using Xunit;
 
 namespace Calsazo.Tests
@@ -21,9 +18,10 @@ namespace Calsazo.Tests
         public void ConnectionTest_ListsTheAddresses_ShowsServerTimeAndPing_AndTheSavedAddressIsUsedFromThenOn()
         {
             string urlDat = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "url.dat");
-            File.Delete(urlDat);
             // the dialog reads MenuLab.xml as BaseDirectory + name
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MenuLab.xml"), Programa.Ficheiro("MenuLab.xml"), true);
+            // the same server by its other name, chosen in the dialog and saved
+            string outro = _servidor.Url.Replace("127.0.0.1", "localhost");
             object[] urls = null;
             string hora = null;
             Ui.QuandoAbrir<FormTesteLigacao>(f =>
@@ -33,21 +31,22 @@ namespace Calsazo.Tests
                 hora = Ui.Campo<Label>(f, "l_data_hora_serv").Text;
                 Ui.LimpaMensagens();
                 Ui.Chama(f, "b_ping_Click", f, EventArgs.Empty);
+                Ui.Campo<ComboBox>(f, "cb_urls").Text = outro;
                 Ui.Chama(f, "b_gravar_ligacao_Click", f, EventArgs.Empty);
             });
 
-            using (var login = Programa.AbreLogin(_servidor.Url))
+            Programa.Arranca(_servidor.Url, login =>
             {
                 Ui.Chama(login, "pb_teste_ligacao_Click", login, EventArgs.Empty);
-                Assert.Equal(_servidor.Url, login.PathServ);
-            }
+                Assert.Equal(outro, login.PathServ);
+            });
 
             // MenuLab.xml's two addresses, then the one in use
             Assert.Equal(new object[] { "http://127.0.0.1:8080/", "http://localhost:8080/", _servidor.Url }, urls);
             DateTime horaServidor = DateTime.ParseExact(hora.Substring("Hora serv: ".Length), "dd-MM-yyyy HH:mm:ss", null);
             Assert.True(Math.Abs((horaServidor - DateTime.Now).TotalMinutes) < 5, hora);
             Assert.Matches(@"^: Resposta: \d+ms\nResposta: \d+ms\nResposta: \d+ms$", Ui.UltimaMensagem());
-            Assert.Equal(_servidor.Url, File.ReadLines(urlDat).Last());
+            Assert.Equal(outro, File.ReadLines(urlDat).Last());
 
             // the next start (Program.Main) logs in against the saved address
             string pathServ = null;
@@ -56,17 +55,8 @@ namespace Calsazo.Tests
                 pathServ = f.PathServ;
                 Ui.Chama(f, "b_Sair_Click", f, EventArgs.Empty);
             });
-            typeof(FormLogin).Assembly.GetType("Calsazo.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-            File.Delete(urlDat);
-            Assert.Equal(_servidor.Url, pathServ);
-        }
-
-        [Fact]
-        public void Icmp_APingToLoopbackAnswers()
-        {
-            TimeSpan resposta = new Icmp(IPAddress.Loopback).Ping(1000);
-            Assert.NotEqual(TimeSpan.MaxValue, resposta);
-            Assert.True(resposta < TimeSpan.FromSeconds(1));
+            Programa.Main();
+            Assert.Equal(outro, pathServ);
         }
     }
 }

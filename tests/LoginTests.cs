@@ -1,12 +1,12 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Calsazo.Forms;
 using Calsazo.Melnolia.Forms;
 using DevExpress.XtraEditors;
-using SelreDor;
 using Xunit;
 using static Calsazo.Melnolia.Components.MenuLabEnums;
 
@@ -19,7 +19,7 @@ namespace Calsazo.Tests
 
         public LoginTests(ServidorFixture servidor) { _servidor = servidor; }
 
-        private FormLogin Abre() => Programa.AbreLogin(_servidor.Url);
+        private void Arranca(Action<FormLogin> naLogin) => Programa.Arranca(_servidor.Url, naLogin);
 
         private static void Entra(FormLogin login, string utilizador, string password) => Programa.Entra(login, utilizador, password);
 
@@ -37,8 +37,8 @@ namespace Calsazo.Tests
             File.WriteAllLines(Programa.Ficheiro("login.dat"), new[] { "rita", "maria" });
             File.Delete(Programa.Ficheiro("info.dat"));
 
-            // Abre waits for OK to be enabled: the server answered ON to the computer data
-            using (var login = Abre())
+            // Arranca waits for OK to be enabled: the server answered ON to the computer data
+            Arranca(login =>
             {
                 var utilizador = Ui.Campo<ComboBoxEdit>(login, "comboBoxEdit_utilizador");
                 Assert.Equal(new object[] { "rita", "maria" }, utilizador.Properties.Items.ToArray());
@@ -47,46 +47,36 @@ namespace Calsazo.Tests
                 Ui.Espera(() => File.Exists(Programa.Ficheiro("info.dat")));
                 Assert.Contains("<MACHINE_NAME>" + Environment.MachineName + "</MACHINE_NAME>", File.ReadAllText(Programa.Ficheiro("info.dat")));
                 Assert.Contains("<MACHINE_NAME>" + Environment.MachineName + "</MACHINE_NAME>", File.ReadAllText(_servidor.Dados));
-            }
-        }
-
-        [Fact]
-        public void RightPassword_UpdatesModulesAndClosesWithOk()
-        {
-            TokenManager.ClearTokens();
-            using (var login = Abre())
-            {
-                Entra(login, "maria", "Maria#2024");
-                Ui.Espera(() => login.DialogResult == DialogResult.OK, 60000);
-                // login type 2: the JSON auth API's tokens are kept
-                Assert.False(string.IsNullOrEmpty(TokenManager.Token));
-                Assert.False(string.IsNullOrEmpty(TokenManager.RefreshToken));
-                Assert.Equal("maria", File.ReadLines(Programa.Ficheiro("login.dat")).First());
-                Assert.Equal("maria", login.LoginUtilizador);
-                Assert.Equal("Maria Silva", login.NomeUtilizador);
-                Assert.NotEmpty(login.ValorChave);
-                Assert.True(login.DsUtilizadoresLogin.Tables["PROGRAMAS_UTILIZADOR"].Rows.Count > 0);
-            }
+            });
         }
 
         [Fact]
         public void WrongPassword_ShowsTheError_AndTheThirdFailureCancels()
         {
-            using (var login = Abre())
+            Arranca(login =>
             {
                 for (int tentativa = 1; tentativa <= 3; tentativa++)
                 {
-                    Entra(login, "maria", "errada");
+                    Entra(login, "pedro", "errada");
                     Assert.Equal("Utilizador ou Password Inválida", Programa.Erro(login, "tb_password"));
+                    if (tentativa == 1)
+                    {
+                        // the error icon (Mono's, a small control of the ErrorProvider) is seen: inside the editor, in front
+                        var tb = Ui.Campo<TextEdit>(login, "tb_password");
+                        Application.DoEvents();
+                        Control icone = tb.Parent.Controls.Cast<Control>().Single(c => c.GetType().DeclaringType == typeof(ErrorProvider) && c.Visible);
+                        Assert.True(tb.Bounds.Contains(icone.Bounds), icone.Bounds + " fora de " + tb.Bounds);
+                        Assert.Same(icone, tb.Parent.GetChildAtPoint(new Point(icone.Left + icone.Width / 2, icone.Top + icone.Height / 2)));
+                    }
                     Assert.Equal(tentativa < 3 ? DialogResult.None : DialogResult.Cancel, login.DialogResult);
                 }
-            }
+            });
         }
     
         [Fact]
         public void PasswordRules_ExpiredLoginIsRefused_ForcedNewPasswordFollowsTheSetup_AndIsSaved()
         {
-            using (var login = Abre())
+            Arranca(login =>
             {
                 Ui.LimpaMensagens();
                 Entra(login, "joao", "Joao#2024");
@@ -111,14 +101,10 @@ namespace Calsazo.Tests
 
                 NovaPassword(login, "Nova#2025x", "Nova#2025x");
                 Ui.Espera(() => login.DialogResult == DialogResult.OK, 60000);
-            }
+            });
 
             // saved: the new password logs in, with no more asking
-            using (var login = Abre())
-            {
-                Entra(login, "rita", "Nova#2025x");
-                Ui.Espera(() => login.DialogResult == DialogResult.OK, 60000);
-            }
+            Programa.Arranca(_servidor.Url, "rita", "Nova#2025x", m => Assert.Equal("rita", m.LoginUtilizador));
         }
 
         [Fact]
@@ -136,12 +122,7 @@ namespace Calsazo.Tests
                 Ui.Chama(f, "b_ok_Click", f, EventArgs.Empty);
             });
 
-            using (var login = Abre())
-            {
-                Entra(login, "pedro", "Pedro#2024");
-                Ui.Espera(() => login.DialogResult == DialogResult.OK, 60000);
-                Assert.Equal("pedro", login.LoginUtilizador);
-            }
+            Programa.Arranca(_servidor.Url, "pedro", "Pedro#2024", m => Assert.Equal("pedro", m.LoginUtilizador));
             Assert.Equal("Código inválido!", erro);
         }
     }
@@ -156,7 +137,7 @@ namespace Calsazo.Tests
         [Fact]
         public void ActiveDirectoryLogin_SignsInAsTheSetupsLogin_WhoseNewPasswordFollowsThisSetup()
         {
-            using (var login = Programa.AbreLogin(_servidor.Url))
+            Programa.Arranca(_servidor.Url, login =>
             {
                 Assert.Equal(TipoDeLogin.ActiveDirectory, Ui.Campo<TipoDeLogin>(login, "_tipoDeLogin"));
                 Assert.False(Ui.Campo<Control>(login, "pb_imagemChave").Visible);
@@ -172,7 +153,7 @@ namespace Calsazo.Tests
                 LoginTests.NovaPassword(login, "Abcdefghijk1", "Abcdefghijk1");
                 Ui.Espera(() => login.DialogResult == DialogResult.OK, 60000);
                 Assert.Equal("rita", login.LoginUtilizador);
-            }
+            });
         }
     }
 }

@@ -2,9 +2,13 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
 using System.Windows.Forms;
 using Calsazo.Forms;
 using Calsazo.Melnolia.servUtilizadores;
+using SelreDor;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
@@ -31,14 +35,19 @@ namespace Calsazo.Tests
         internal static string[] Separadores(MenuLab m) =>
             Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages.Cast<XtraTabPage>().Select(p => p.Text).ToArray();
 
+        // The text an alert window shows.
+        internal static string Texto(AlertForm f) => f.Controls.OfType<Label>().Single().Text;
+
         internal static AlertForm[] Alertas(string titulo) => Application.OpenForms.OfType<AlertForm>().Where(f => f.Text == titulo).ToArray();
+
+        internal static int LinksAjuda(MenuLab m) => Ui.Campo<BarSubItem>(m, "barSubItem_help").ItemLinks.Count;
 
         private ServicoUtilizadores Proxy() => new ServicoUtilizadores { Url = _servidor.Url + "Servicos/ServicoUtilizadores.asmx" };
 
         [Fact]
         public void MainWindow_RibbonFromTheUsersGroups_StatusBar_Title_HelpLinks()
         {
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
                 var ribbon = Ui.Campo<RibbonControl>(m, "ribbon");
                 Assert.Equal(new[] { "Favoritos", "Processos", "Utilitários", "Analyzers" }, ribbon.Pages.Cast<RibbonPage>().Select(p => p.Name));
@@ -53,7 +62,7 @@ namespace Calsazo.Tests
                 BarItem link = Ui.Campo<BarSubItem>(m, "barSubItem_help").ItemLinks[0].Item;
                 Assert.Equal("Leia-me do servidor", link.Caption);
                 Assert.EndsWith("/Controls/LEIAME.txt", link.Tag.ToString());
-            }
+            });
         }
 
         // Opening from the ribbon: the tab, the instance limit (2 for Análises), the program-id and the
@@ -61,7 +70,7 @@ namespace Calsazo.Tests
         [Fact]
         public void ProgramTab_OpensWithTheUsersAccess_ChecksInstancesIdAndPermission_Closes()
         {
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
                 var tabs = Ui.Campo<XtraTabControl>(m, "tc_programas");
                 Clica(m, "bItem_ItemClick", Item(m, "Lab_Analises"));
@@ -102,7 +111,7 @@ namespace Calsazo.Tests
                 m.AbrePrograma("Util_Melnolia", false, null);
                 Ui.Espera(() => Ui.UltimaMensagem() != null);
                 Assert.Equal("Atenção!: Ficheiro de definições locais inexistente!", Ui.UltimaMensagem());
-            }
+            });
         }
 
         // The right-click menu of the ribbon lists each group's programs; clicking one toggles it in the
@@ -110,7 +119,7 @@ namespace Calsazo.Tests
         [Fact]
         public void Favourites_RightClickMenuTogglesAProgramInTheFavouritesPage()
         {
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
                 var menu = Ui.Campo<ContextMenuStrip>(m, "_menuFavoritos");
                 var processos = (ToolStripMenuItem)menu.Items["Processos"];
@@ -140,18 +149,20 @@ namespace Calsazo.Tests
 
                 analises.PerformClick();
                 Assert.Equal(new[] { "Lab_Analises" }, noServidor());
-            }
+            });
         }
 
         // Choosing the other company: new key, that company's menu and access, open tabs closed.
         [Fact]
         public void CompanySwitch_NewKeyMenuAndAccess()
         {
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
                 string chave = m.Chave;
+                int links = LinksAjuda(m);
                 m.AbrePrograma("Lab_Analises", false, null);
                 Ui.Campo<BarEditItem>(m, "barEditItem_empresa").EditValue = "Lab Norte";
+                Assert.Equal(links, LinksAjuda(m));
                 Assert.Equal("Lab Norte", m.Empresa);
                 Assert.NotEqual(chave, m.Chave);
                 Assert.Empty(Separadores(m));
@@ -164,7 +175,7 @@ namespace Calsazo.Tests
                 Assert.Equal("Lab Norte", modulo.GetType().GetProperty("Empresa").GetValue(modulo));
                 Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
                 Assert.Equal("i", modulo.GetType().GetProperty("tipo_acesso").GetValue(modulo));
-            }
+            });
         }
 
         // Unread mail alert (its button opens the notifications module), a general notification marked
@@ -174,10 +185,10 @@ namespace Calsazo.Tests
         {
             foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
             Proxy().ActualizaCampoNotificacoes("", "Util_Notificacoes", 1, 0, false);
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
                 AlertForm correio = Alertas("Correio e-Deia").Single();
-                Assert.Equal("Tem 1 mensagem por ler.", correio.AlertInfo.Text);
+                Assert.Equal("Tem 1 mensagem por ler.", Texto(correio));
                 var timer = Ui.Campo<Timer>(m, "timerEmail");
                 Assert.True(timer.Enabled);
                 Assert.Equal(15 * 60 * 1000, timer.Interval);
@@ -198,7 +209,7 @@ namespace Calsazo.Tests
                 Assert.Single(Alertas("Correio e-Deia"));
                 Assert.True(timer.Enabled);
                 foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
-            }
+            });
         }
 
         // Info tab (system data from WMI ends in the code's own message under Mono), help tab, manual tab;
@@ -206,7 +217,7 @@ namespace Calsazo.Tests
         [Fact]
         public void InfoHelpAndManualTabs()
         {
-            using (MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024"))
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
                 Ui.Muda(m, "_enderecoManualColheitas", _servidor.Url + "Controls/LEIAME.txt");
                 Clica(m, "barButtonItem_informacao_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_informacao"));
@@ -218,47 +229,53 @@ namespace Calsazo.Tests
                 Assert.Equal(0, tabs.SelectedTabPageIndex);
                 Assert.IsType<Calsazo.Melnolia.Forms.InformacoesUC>(tabs.TabPages[0].Controls[0]);
                 Ui.Espera(() => Ui.Mensagens.Any(s => s.Contains("Erro em ObtemInformacoesSistema")));
+                // its worker ended (its message box, shown from the worker, closed)
+                Ui.Espera(() => Ui.Mensagens.Any(s => s.Contains("Erro em bgw_infoSistema_RunWorkerCompleted")));
 
                 Ui.Chama(m, "OnTabDisposed", tabs, new ClosePageButtonEventArgs(null, tabs.TabPages[1]));
                 Assert.Equal(new[] { "Info", "Manual de Colheitas" }, Separadores(m));
-            }
+            });
         }
 
         // Ctrl+F12 (Login) logs in again and hands the new key to the open modules, Shift+F5 reloads the
-        // setup, and closing the window logs the session off.
+        // setup; neither adds the help links again. Closing the window logs the session off and revokes the
+        // auth API's refresh token.
         [Fact]
         public void Relogin_ReloadSetup_LogOffOnClose()
         {
-            MenuLab m = Programa.AbreMenuLab(_servidor.Url, "maria", "Maria#2024");
-            m.AbrePrograma("Lab_Analises", false, null);
-            string chave = m.Chave;
-            var entra = new Timer { Interval = 200 };
-            entra.Tick += (s, e) =>
+            string chave = null, refresh = null;
+            Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
-                FormLogin login = Application.OpenForms.OfType<FormLogin>().FirstOrDefault();
-                if (login == null || !Ui.Campo<Control>(login, "pb_OK").Enabled) return;
-                entra.Stop();
-                Programa.Entra(login, "maria", "Maria#2024");
-            };
-            entra.Start();
-            Ui.Chama(m, "Login");
-            entra.Dispose();
-            Assert.NotEqual(chave, m.Chave);
-            Control modulo = Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages[0].Controls[0];
-            Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
-            string fora;
-            DataSet ds;
-            Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out fora, out ds));
+                m.AbrePrograma("Lab_Analises", false, null);
+                chave = m.Chave;
+                int links = LinksAjuda(m);
+                Ui.QuandoAbrir<FormLogin>(login =>
+                {
+                    Ui.Espera(() => Ui.Campo<Control>(login, "pb_OK").Enabled);
+                    Programa.Entra(login, "maria", "Maria#2024");
+                });
+                Ui.Chama(m, "Login");
+                Assert.NotEqual(chave, m.Chave);
+                Control modulo = Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages[0].Controls[0];
+                Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
+                Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out _, out _));
+                Assert.Equal(links, LinksAjuda(m));
 
-            m.Text = "";
-            Ui.Chama(m, "ObtemSetupGeral");
-            Ui.Chama(m, "AfectaTituloDeProgramaELaboratorio");
-            Assert.Equal(" LABORATÓRIO DE DEMONSTRAÇÃO - maria silva", m.Text);
+                Ui.Chama(m, "ObtemSetupGeral");
+                Ui.Chama(m, "AfectaTituloDeProgramaELaboratorio");
+                Assert.Equal(links, LinksAjuda(m));
+                chave = m.Chave;
+                refresh = TokenManager.RefreshToken;
+                Assert.False(string.IsNullOrEmpty(refresh));
+            });
 
-            chave = m.Chave;
-            m.Close();
-            m.Dispose();
-            Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out fora, out ds));
+            Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out _, out _));
+            using (var http = new HttpClient())
+            {
+                var pedido = new StringContent("{\"RefreshToken\": \"" + refresh + "\"}", Encoding.UTF8, "application/json");
+                HttpResponseMessage resposta = http.PostAsync(_servidor.Url + "ServicosCore/Auth.API/Auth/refresh", pedido).Result;
+                Assert.Equal(HttpStatusCode.Unauthorized, resposta.StatusCode);
+            }
             foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
         }
     }

@@ -1,30 +1,35 @@
-using System.Collections.Generic;
+using System;
+using System.IO;
 using System.Linq;
-using System.Reflection;
-using Calsazo.GACManagedAccess;
 using Xunit;
 
 namespace Calsazo.Tests
 {
     public class SistemaTests
     {
-        private static List<GACAssemblyInfo> Lista(object dono, string nome) =>
-            (List<GACAssemblyInfo>)((dono as System.Type) ?? dono.GetType())
-                .GetMethod("EnumAssembly", BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic)
-                .Invoke(dono is System.Type ? null : dono, new object[] { nome });
-
+        // Two Crystal Reports engine versions in an assembly cache laid out as the runtime's
+        // (MONO_GAC_PREFIX/lib/mono/gac/Name/Version_Culture_Token): the system information joins them
+        // with " | " in the cache's order, the report helper gives the first one.
         [Fact]
-        public void AssemblyCacheListing_ReadsTheRuntimesCache_AndFindsNoCrystalReportsHere()
+        public void CrystalReportsVersions_InformationJoinsAll_HelperGivesTheFirst()
         {
-            var informacao = new InformacaoSistema();
-
-            List<GACAssemblyInfo> winForms = Lista(informacao, "System.Windows.Forms");
-            Assert.Contains(winForms, a => a.Nome == "System.Windows.Forms" && a.Versao == "4.0.0.0" && a.Cultura == "neutral" && a.PublicKeyToken == "b77a5c561934e089");
-            Assert.Equal(winForms.Select(a => a.Versao), Lista(typeof(CrystalReportsHelper), "System.Windows.Forms").Select(a => a.Versao));
-            Assert.True(Lista(informacao, "*").Count > winForms.Count);
-
-            Assert.Null(informacao.GetCrystalReports());
-            Assert.Null(CrystalReportsHelper.ObtemVersaoCrystalReports());
+            string prefixo = Path.Combine(Path.GetTempPath(), "gac-" + Guid.NewGuid().ToString("N"));
+            string motor = Path.Combine(prefixo, "lib", "mono", "gac", "CrystalDecisions.CrystalReports.Engine");
+            Directory.CreateDirectory(Path.Combine(motor, "13.0.2000.0__692fbea5521e1304"));
+            Directory.CreateDirectory(Path.Combine(motor, "13.0.4000.0__692fbea5521e1304"));
+            string antes = Environment.GetEnvironmentVariable("MONO_GAC_PREFIX");
+            Environment.SetEnvironmentVariable("MONO_GAC_PREFIX", prefixo);
+            try
+            {
+                string[] versoes = new InformacaoSistema().GetCrystalReports().Split(new[] { " | " }, StringSplitOptions.None);
+                Assert.Equal(new[] { "13.0.2000.0", "13.0.4000.0" }, versoes.OrderBy(v => v));
+                Assert.Equal(versoes[0], CrystalReportsHelper.ObtemVersaoCrystalReports());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_GAC_PREFIX", antes);
+                Directory.Delete(prefixo, true);
+            }
         }
     }
 }

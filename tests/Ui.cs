@@ -48,8 +48,9 @@ namespace Calsazo.Tests
             }
         }
 
-        // Runs the action once, from the message loop (a modal dialog's too), when a form of type T is shown.
-        public static void QuandoAbrir<T>(Action<T> acao) where T : Form
+        // Runs the action once, from the message loop (a modal dialog's too), when a form of type T is shown;
+        // disposing the timer returned cancels it.
+        public static System.Windows.Forms.Timer QuandoAbrir<T>(Action<T> acao) where T : Form
         {
             var t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += (s, e) =>
@@ -60,6 +61,7 @@ namespace Calsazo.Tests
                 acao(f);
             };
             t.Start();
+            return t;
         }
 
         public static object Chama(object o, string metodo, params object[] args) =>

@@ -14,7 +14,7 @@ namespace DevExpress.XtraBars.Alerter
     {
         internal AlertInfo(string caption, string text, Image image, object tag) { Caption = caption; Text = text; Image = image; Tag = tag; }
         internal string Caption { get; }
-        public string Text { get; }
+        internal string Text { get; }
         internal Image Image { get; }
         public object Tag { get; }
     }
