@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,7 +30,7 @@ namespace Calsazo.Tests
         [Fact]
         public void Dashboard_ResultGrids_Alerts_SettingsDialog()
         {
-            var servico = new Calsazo.Melnolia.servUtilizadores.ServicoUtilizadores { Url = _servidor.Url + "Servicos/ServicoUtilizadores.asmx" };
+            var servico = _servidor.Utilizadores();
             // the general notification unread, whatever the notifications test did
             servico.ActualizaCampoNotificacoes("", "Util_Notificacoes", 1, 0, false);
             Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
@@ -84,9 +83,7 @@ namespace Calsazo.Tests
         [Fact]
         public void ReleaseNotesTab_ForAdministrators()
         {
-            var settings = (ApplicationSettingsBase)typeof(UserControlReleaseNotes).Assembly
-                .GetType("CalsazoReleaseNotesUC.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["CalsazoReleaseNotesUC_servCalsazoServer_ServicoCalsazoServer"] = _servidor.Url + "Servicos/ServicoCalsazoServer.asmx";
+            _servidor.ApontaReleaseNotes();
             Programa.Arranca(_servidor.Url, "admin", "Admin#2024", m =>
             {
                 var botao = Ui.Campo<BarButtonItem>(m, "barButtonItem_releaseNotes");

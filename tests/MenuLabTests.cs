@@ -42,7 +42,7 @@ namespace Calsazo.Tests
 
         internal static int LinksAjuda(MenuLab m) => Ui.Campo<BarSubItem>(m, "barSubItem_help").ItemLinks.Count;
 
-        private ServicoUtilizadores Proxy() => new ServicoUtilizadores { Url = _servidor.Url + "Servicos/ServicoUtilizadores.asmx" };
+        private ServicoUtilizadores Proxy() => _servidor.Utilizadores();
 
         [Fact]
         public void MainWindow_RibbonFromTheUsersGroups_StatusBar_Title_HelpLinks()

@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -16,10 +15,7 @@ namespace Calsazo.Tests
         public ReleaseNotesTests(ServidorFixture servidor)
         {
             _servidor = servidor;
-            // The control's proxy takes its address only from its setting; point it at the test server.
-            var settings = (ApplicationSettingsBase)typeof(UserControlReleaseNotes).Assembly
-                .GetType("CalsazoReleaseNotesUC.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["CalsazoReleaseNotesUC_servCalsazoServer_ServicoCalsazoServer"] = servidor.Url + "Servicos/ServicoCalsazoServer.asmx";
+            servidor.ApontaReleaseNotes();
         }
 
         private static DataTable Notas(UserControlReleaseNotes c) =>

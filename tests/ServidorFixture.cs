@@ -59,6 +59,17 @@ namespace Calsazo.Tests
                 throw new Exception("O servidor stand-in não arrancou");
         }
 
+        public Calsazo.Melnolia.servUtilizadores.ServicoUtilizadores Utilizadores() =>
+            new Calsazo.Melnolia.servUtilizadores.ServicoUtilizadores { Url = Url + "Servicos/ServicoUtilizadores.asmx" };
+
+        // The release-notes control's proxy takes its address only from its setting: point it at this server.
+        public void ApontaReleaseNotes()
+        {
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(CalsazoReleaseNotesUC.UserControlReleaseNotes).Assembly
+                .GetType("CalsazoReleaseNotesUC.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["CalsazoReleaseNotesUC_servCalsazoServer_ServicoCalsazoServer"] = Url + "Servicos/ServicoCalsazoServer.asmx";
+        }
+
         // The last two-factor code the server "sent" (it prints them on its output).
         public string UltimoCodigo(string login)
         {
