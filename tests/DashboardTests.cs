@@ -78,8 +78,8 @@ namespace Calsazo.Tests
             });
         }
 
-        // Administrators get the release-notes tab with the notes of the setup's pack; a second click
-        // selects it again.
+        // Administrators get the release-notes tab with the notes of the setup's pack (a pack ending in
+        // December labelled with each month's year) and the row of the old notes; a second click selects it again.
         [Fact]
         public void ReleaseNotesTab_ForAdministrators()
         {
@@ -95,6 +95,8 @@ namespace Calsazo.Tests
                 DataTable t = Ui.Campo<DataSet>(notas, "_dsReleaseNotes").Tables[0];
                 Assert.Contains(t.Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "Notificações gerais");
                 Assert.Equal("95", Ui.Campo<ComboBoxEdit>(notas, "cb_packs").Text);
+                Assert.Equal("Pack 95 (Dezembro 2024/Janeiro 2025)", t.Select("Id = 6")[0]["Pack"]);
+                Assert.Single(t.Select("Type = 'ANTIGO'"));
             });
             foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
         }

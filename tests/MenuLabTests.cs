@@ -237,18 +237,20 @@ namespace Calsazo.Tests
             });
         }
 
-        // Ctrl+F12 (Login) logs in again and hands the new key to the open modules, Shift+F5 reloads the
-        // setup; neither adds the help links again. Closing the window logs the session off and revokes the
-        // auth API's refresh token.
+        // Ctrl+F12 (Login) logs in again and hands the new key to the open modules (the manual tab open beside
+        // them), Shift+F5 reloads the setup; neither adds the help links or the local IPs again. Closing the
+        // window logs the session off and revokes the auth API's refresh token.
         [Fact]
         public void Relogin_ReloadSetup_LogOffOnClose()
         {
             string chave = null, refresh = null;
             Programa.Arranca(_servidor.Url, "maria", "Maria#2024", m =>
             {
+                Clica(m, "barButtonItem_manual_colheitas_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_manual_colheitas"));
                 m.AbrePrograma("Lab_Analises", false, null);
                 chave = m.Chave;
                 int links = LinksAjuda(m);
+                string ips = Ui.Campo<BarItem>(m, "barStaticItem_ip").SuperTip.Items[0].Text;
                 Ui.QuandoAbrir<FormLogin>(login =>
                 {
                     Ui.Espera(() => Ui.Campo<Control>(login, "pb_OK").Enabled);
@@ -256,10 +258,11 @@ namespace Calsazo.Tests
                 });
                 Ui.Chama(m, "Login");
                 Assert.NotEqual(chave, m.Chave);
-                Control modulo = Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages[0].Controls[0];
+                Control modulo = Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages[1].Controls[0];
                 Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
                 Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out _, out _));
                 Assert.Equal(links, LinksAjuda(m));
+                Assert.Equal(ips, Ui.Campo<BarItem>(m, "barStaticItem_ip").SuperTip.Items[0].Text);
 
                 Ui.Chama(m, "ObtemSetupGeral");
                 Ui.Chama(m, "AfectaTituloDeProgramaELaboratorio");

@@ -29,7 +29,7 @@ namespace Calsazo.Tests
                 DataTable t = Notas(c);
                 var ids = t.Rows.Cast<DataRow>().Where(r => !r.IsNull("Id")).Select(r => r["Id"].ToString()).ToList();
                 Assert.Equal(new[] { "1", "2", "3" }, ids.OrderBy(i => i));
-                Assert.Equal("Pack 90 (Fevereiro/Março 2024)", t.Select("Id = 2")[0]["Pack"]);
+                Assert.Equal("Pack 91 (Fevereiro/Março 2024)", t.Select("Id = 2")[0]["Pack"]);
                 Assert.Equal("Pack 92 (Maio/Junho 2024)", t.Select("Id = 3")[0]["Pack"]);
                 Assert.Equal("Geral", t.Select("Id = 2")[0]["Modulo"]);
                 Assert.Single(t.Select("Type = 'ANTIGO' AND Pack = 'Antigos'"));

@@ -69,9 +69,8 @@ namespace Calsazo.Bibliotecas
             int newWidth = srcWidth;
             int newHeight = srcHeight;
 
-            // The source rectangle already matches the target ratio when called from
-            // ResizeCropExcess, so ratio scales it to about maxWidth x maxHeight; truncation by
-            // the int casts may drop a pixel.
+            // The result fits inside maxWidth x maxHeight and keeps the source ratio; truncation
+            // by the int casts may drop a pixel.
             float widthRatio = (float)maxWidth / (float)newWidth;
             float heightRatio = (float)maxHeight / (float)newHeight;
             float ratio = Math.Min(widthRatio, heightRatio);
@@ -119,7 +118,7 @@ namespace Calsazo.Bibliotecas
                 srcY = 0;
             }
 
-            return Resize2(img, srcX, srcY, srcWidth, srcHeight, dstWidth, dstHeight);
+            return Resize(img, srcX, srcY, srcWidth, srcHeight, dstWidth, dstHeight);
         }
     }
 }

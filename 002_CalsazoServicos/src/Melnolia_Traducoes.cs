@@ -149,7 +149,7 @@ namespace Calsazo.Servicos
 						case "Form":
 							SetFormText(FormInstance, control);
 							break;
-						case "String":
+						case "dTraducoes":
 							SetString(FormInstance, control);
 							break;
 						case "Button":
@@ -217,7 +217,7 @@ namespace Calsazo.Servicos
 						case "Form":
 							SetFormText(FormInstance, control);
 							break;
-						case "String":
+						case "dTraducoes":
 							SetString(FormInstance, control);
 							break;
 						case "Button":
@@ -424,14 +424,6 @@ namespace Calsazo.Servicos
 		{
 			try
 			{
-				// The row's Form value is looked up as a child control name. If no child carries
-				// that name, the form caption is left untranslated.
-				Control formControl = FormInstance.Controls.Find((string)control["Form"], true).FirstOrDefault();
-				if (formControl == null)
-				{
-					return; // Control not found.
-				}
-
 				FormInstance.Text = (string)control["Value"];
 			}
 			catch
@@ -459,7 +451,7 @@ namespace Calsazo.Servicos
 				// The translated string is written into the form's own dTraducoes dictionary,
 				// keyed by the original text. An entry with that key is overwritten, and a new key
 				// is added.
-				dTraducoes[(string)control["Control"]] = (string)control["Value"];
+				dTraducoes[(string)control["Original"]] = (string)control["Value"];
 
 			}
 			catch
@@ -502,7 +494,7 @@ namespace Calsazo.Servicos
 			{
 				dgv.Columns[array[1]].HeaderText = (string)control["Value"];
 			}
-			dgv.Columns[array[1]].ToolTipText = (string)control["ToolTip"];
+			dgv.Columns[array[1]].ToolTipText = (string)control["ValueToolTip"];
 		}
 
 		private void SetDataGrid(UserControl FormInstance, DataRow control)
@@ -532,7 +524,7 @@ namespace Calsazo.Servicos
 					// Only the first table style is searched, matching the export, which reads
 					// TableStyles[0] only.
 					foreach (DataGridColumnStyle column in dgv.TableStyles[0].GridColumnStyles)
-						if (column.HeaderText == array[1])
+						if (column.HeaderText == ((string)control["Control"]).Substring(array[0].Length + 1))
 						{
 							column.HeaderText = (string)control["Value"];
 
@@ -573,11 +565,6 @@ namespace Calsazo.Servicos
 
 		private void SetFormText(Form FormInstance, DataRow control)
 		{
-			Control formControl = FormInstance.Controls.Find((string)control["Form"], true).FirstOrDefault();
-			if (formControl == null)
-			{
-				return; // Control not found.
-			}
 			FormInstance.Text = (string)control["Value"];
 		}
 
@@ -594,7 +581,7 @@ namespace Calsazo.Servicos
 			FieldInfo fieldInfo = FormInstance.GetType().GetField(TraducaoStrings, BindingFlags.NonPublic | BindingFlags.Instance);
 			Dictionary<string, string> dTraducoes = (Dictionary<string, string>)fieldInfo.GetValue(FormInstance);
 
-			dTraducoes[(string)control["Control"]] = (string)control["Value"];
+			dTraducoes[(string)control["Original"]] = (string)control["Value"];
 
 		}
 
@@ -667,7 +654,7 @@ namespace Calsazo.Servicos
 				dgv.Columns[array[1]].HeaderText = (string)control["Value"];
 			}
 
-			dgv.Columns[array[1]].ToolTipText = (string)control["ToolTip"];
+			dgv.Columns[array[1]].ToolTipText = (string)control["ValueToolTip"];
 
 		}
 
@@ -721,6 +708,7 @@ namespace Calsazo.Servicos
 				Debug = true;
 
 			dtTelmeVanGetToBD = CreateDataTable();
+			ET.Clear();
 			foreach (Type type in ass.GetTypes())
 			{
 				// Only direct subclasses qualify, because the check is on the base type's simple
@@ -783,8 +771,6 @@ namespace Calsazo.Servicos
 
 				string s = WsTrad.TelmeVanucoesInserir(Frase, "TelmeVanucoes", dt);
 
-				// ET is cleared only after the insert call returns. If the call throws, the
-				// scanned rows stay in ET and the next GetToBD adds to them.
 				ET.Clear();
 
 			}
@@ -897,8 +883,7 @@ namespace Calsazo.Servicos
 		/// <param name="toolTip">The tool tip.</param>
 		private void GetControl(ComboBox cb, ToolTip toolTip)
 		{
-			// An empty combo box produces no row. An empty CheckedListBox, by contrast, still
-			// produces a row, with an empty item list.
+			// An empty combo box produces no row, and neither does an empty CheckedListBox.
 			if (cb.Items.Count > 0)
 			{
 				string s = "";
@@ -924,6 +909,9 @@ namespace Calsazo.Servicos
 		/// <param name="toolTip">The tool tip.</param>
 		private void GetControl(CheckedListBox clb, ToolTip toolTip)
 		{
+			if (clb.Items.Count == 0)
+				return;
+
 			string s = "";
 
 			foreach (var item in clb.Items)

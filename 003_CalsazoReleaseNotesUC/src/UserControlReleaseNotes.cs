@@ -208,10 +208,10 @@ namespace CalsazoReleaseNotesUC
 
                 // Find the year of the highest registerDate
                 string year = maxRegisterDateForPack.Year.ToString();
-                // The label spans the latest month of the pack and the month after it, e.g. a
-                // latest RegisterDate in December 2023 gives " (Dezembro/Janeiro 2023)", because
-                // month 13 wraps to 1 while the year stays that of December.
-                var date = " " + $"({MapMonthsToPortuguese(maxRegisterDateForPack.Month)}" + "/" + MapMonthsToPortuguese(maxRegisterDateForPack.Month + 1) + " " + year + ")";
+                // The label spans the latest month of the pack and the month after it, e.g.
+                // " (Março/Abril 2024)"; across a year end each month carries its own year, e.g.
+                // " (Dezembro 2023/Janeiro 2024)".
+                var date = " " + $"({MapMonthsToPortuguese(maxRegisterDateForPack.Month)}" + (maxRegisterDateForPack.Month == 12 ? " " + year : "") + "/" + MapMonthsToPortuguese(maxRegisterDateForPack.Month + 1) + " " + maxRegisterDateForPack.AddMonths(1).Year + ")";
           
                 // Pack is overwritten with display text such as "Pack 95 (Março/Abril 2024)", so
                 // after this loop the column no longer parses as a number; _listPacks keeps the

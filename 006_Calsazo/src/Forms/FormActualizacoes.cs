@@ -125,7 +125,7 @@ namespace Calsazo.Forms
 					if (db != null)
 					{
 						// Escreve os dados no disco - IF no PC local
-						using (FileStream fs = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe", FileMode.OpenOrCreate))
+						using (FileStream fs = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe", FileMode.Create))
 						{
 							fs.Write(db, 0, db.Length);
 							fs.Close();

@@ -771,6 +771,8 @@ namespace Calsazo.Forms
                 System.Net.IPHostEntry IPs = System.Net.Dns.GetHostEntry(strHostName);
 
                 string hostIP = string.Empty;
+                _listaIPLocal.Clear();
+                _listaIPLocalV6.Clear();
 
                 strLog = "1.1";
                 if (IPs.AddressList.Length != 0)
@@ -1319,7 +1321,8 @@ namespace Calsazo.Forms
                     if (TP.Text == "Inicio" ||
                         TP.Text == "Ajuda" ||
                         TP.Text == "Info" ||
-                        TP.Text == "Release Notes") continue;
+                        TP.Text == "Release Notes" ||
+                        TP.Text == "Manual de Colheitas") continue;
 
                     strLog = TP.Text;
 
@@ -1578,7 +1581,7 @@ namespace Calsazo.Forms
 
             if (string.IsNullOrEmpty(strGRM_imagem)) strGRM_imagem = strGRM_ID;
 
-            Image imageManager = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject(strPRO_Imagem.Trim().Replace(".", "_").Replace(" ", "_"));
+            Image imageManager = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject(strGRM_imagem.Trim().Replace(".", "_").Replace(" ", "_"));
             if (imageManager == null) imageManager = Calsazo.Bibliotecas.Menus.Interrogacao_Menu;
 
             
