@@ -1,8 +1,11 @@
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CalsazoReleaseNotesUC;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace Calsazo.Tests
@@ -45,6 +48,26 @@ namespace Calsazo.Tests
                 Assert.All(t.Rows.Cast<DataRow>(), r => Assert.True(string.IsNullOrWhiteSpace(r["ClienteId"].ToString())));
                 Assert.Contains(t.Rows.Cast<DataRow>(), r => r["Pack"].ToString().StartsWith("Pack 96 ("));
                 Assert.Empty(t.Select("Type = 'ANTIGO'"));
+            }
+        }
+
+        // The master view ("<id>;999") opens for a product without notes, and its edit cell hands on a
+        // copy of the row each click, leaving the grid's attachment icons as they are.
+        [Fact]
+        public void MasterView_OpensWithoutNotes_AndEditsACopyOfTheRowEachClick()
+        {
+            using (new UserControlReleaseNotes("7;999", "95", "")) { }
+            using (var c = new UserControlReleaseNotes("1;999", "95", ""))
+            {
+                var editadas = new List<DataRow>();
+                c.EditButtonClicked += (s, row) => editadas.Add(row);
+                var vista = Ui.Campo<GridView>(c, "gridView");
+                var clique = new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0, vista.Columns["Edit"]);
+                Ui.Chama(c, "gridView_RowCellClick", vista, clique);
+                Ui.Chama(c, "gridView_RowCellClick", vista, clique);
+                Assert.Equal(2, editadas.Count);
+                Assert.IsType<DataTable>(editadas[1]["Attachments"]);
+                Assert.Equal(typeof(Bitmap), Notas(c).Columns["Attachments"].DataType);
             }
         }
     }

@@ -219,11 +219,10 @@ namespace CalsazoReleaseNotesUC
                 ReleaseNote["Pack"] = "Pack " + ReleaseNote["Pack"]?.ToString() + date;
             }
 
-            // Max and Min throw on an empty list, which happens when the service returns no rows
-            // for a master view, because the empty-result early return applies only to non-master
-            // views.
-            int maxPack = _listPacks.Max(str => int.Parse(str));
-            int minPack = _listPacks.Min(str => int.Parse(str));
+            // The list is empty when the service returns no rows for a master view, because the
+            // empty-result early return applies only to non-master views; both values are then 0.
+            int maxPack = _listPacks.Select(str => int.Parse(str)).DefaultIfEmpty().Max();
+            int minPack = _listPacks.Select(str => int.Parse(str)).DefaultIfEmpty().Min();
 
             if (!_isReleaseNotesMaster)
             {
@@ -268,10 +267,12 @@ namespace CalsazoReleaseNotesUC
             if (e.Column.FieldName == "Edit")
             {
                 DataRow rowData = ((GridView)sender).GetDataRow(e.RowHandle);
-                // The Attachments column is changed in the shared table from Bitmap to DataTable,
+                DataTable editTable = rowData.Table.Clone();
+                editTable.ImportRow(rowData);
+                rowData = editTable.Rows[0];
+                // The Attachments column is changed in a copy of the table from Bitmap to DataTable,
                 // so the row passed to EditButtonClicked carries the attachment data itself.
-                // Adding "AttachmentsCount" a second time throws, because the column already
-                // exists after the first edit.
+                // Each edit works on a fresh copy, so the columns are added once per click.
                 rowData.Table.Columns.Remove("Attachments");
                 rowData.Table.Columns.Add("Attachments", typeof(DataTable));
                 rowData.Table.Columns.Add("AttachmentsCount", typeof(int));
