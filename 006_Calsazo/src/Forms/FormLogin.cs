@@ -1378,6 +1378,11 @@ namespace Calsazo.Forms
 
 							//actualiza a password na base de dados
 							error = this._servUtil.ActualizaUtilizadorPassword(this.ValorChave, "Login", strLogin.TrimEnd(), strNovaPassw);
+							if(error != string.Empty)
+							{
+								XtraMessageBox.Show(error, "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+								return;
+							}
 						}
 					}
 
@@ -1625,7 +1630,7 @@ namespace Calsazo.Forms
 					crystalReports);
 
 				if(resultado == "ON")
-					this.pb_OK.Enabled = true;
+					this.Invoke((MethodInvoker)(() => this.pb_OK.Enabled = true));
 				else
 					MessageBox.Show("Ocorreu um erro ao atualizar dados do computador!\n" + resultado, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
