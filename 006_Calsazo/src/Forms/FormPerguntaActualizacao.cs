@@ -138,7 +138,7 @@ namespace Calsazo.Forms
 					if (!DentroDeControls(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + _programa))
 						throw new Exception("Nome de ficheiro inválido: " + _programa);
 
-					using (FileStream fs = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + _programa, FileMode.OpenOrCreate))
+					using (FileStream fs = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + _programa, FileMode.Create))
 					{
 						fs.Write(fbytes, 0, fbytes.Length);
 						fs.Close();
@@ -194,6 +194,7 @@ namespace Calsazo.Forms
 			catch (Exception)
 			{
 				MessageBox.Show("Erro na instalação de um Modulo!", "MenuLab", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				DialogResult = DialogResult.Cancel;
 			}
 			finally
 			{
