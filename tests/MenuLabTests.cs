@@ -209,6 +209,15 @@ namespace Calsazo.Tests
                 Assert.Single(Alertas("Correio e-Deia"));
                 Assert.True(timer.Enabled);
                 foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
+
+                // a tick whose service call fails leaves the timer running
+                var servUtil = Ui.Campo<ServicoUtilizadores>(m, "_servUtil");
+                string url = servUtil.Url;
+                servUtil.Url = _servidor.Url + "Servicos/Nenhum.asmx";
+                Ui.Chama(m, "timerEmail_Tick", null, EventArgs.Empty);
+                servUtil.Url = url;
+                Assert.True(timer.Enabled);
+                foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
             });
         }
 

@@ -2879,11 +2879,13 @@ namespace Calsazo.Forms
 
                 updateDashboardTables = true;
                 InicializacaoDashboard();
-
-                timerEmail.Start();
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                timerEmail.Start();
             }
         }
 
