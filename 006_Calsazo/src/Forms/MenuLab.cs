@@ -3485,13 +3485,13 @@ namespace Calsazo.Forms
                 if (_frmSettingsDashboard.ShowDialog() == DialogResult.OK)
                 {
                     strLog = "2.1";
-                    DataTable changes = _frmSettingsDashboard._dtUtilizadorDashboardSettings.GetChanges();
+                    DataTable changes = _frmSettingsDashboard._dtUtilizadorDashboardSettings?.GetChanges();
                     if (changes != null) this.updateSettingsDashboard = true;
 
                     DataTable changes2 = _frmSettingsDashboard._dtUtPesquisasDashboardSettings.GetChanges();
                     if (changes2 != null) this.updatePesquisasSettingsDashboard = true;
 
-                    _dtUtilizadorDashboardSettings = _frmSettingsDashboard._dtUtilizadorDashboardSettings.Copy();
+                    _dtUtilizadorDashboardSettings = _frmSettingsDashboard._dtUtilizadorDashboardSettings?.Copy();
                     _dtUtPesquisasDashboardSettings = _frmSettingsDashboard._dtUtPesquisasDashboardSettings.Copy();
 
                     //Settings dashboard
@@ -3499,12 +3499,15 @@ namespace Calsazo.Forms
                     bool udsStartState = false;
 
                     strLog = "2.2";
-                    udsDock = Convert.ToInt16(_dtUtilizadorDashboardSettings.Rows[0]["UDS_DOCK"].ToString());
-                    udsStartState = _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "1" || _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "True" ? true : false;
+                    if (_dtUtilizadorDashboardSettings != null)
+                    {
+                        udsDock = Convert.ToInt16(_dtUtilizadorDashboardSettings.Rows[0]["UDS_DOCK"].ToString());
+                        udsStartState = _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "1" || _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "True" ? true : false;
 
-                    strLog = "2.3";
-                    string result1 = this._servUtil.GravaUtilizadorDashboardSettings(this.Chave, "Menulab", this.LoginUtilizador, udsDock, udsStartState);
-                    if (result1 == "Sair") return;
+                        strLog = "2.3";
+                        string result1 = this._servUtil.GravaUtilizadorDashboardSettings(this.Chave, "Menulab", this.LoginUtilizador, udsDock, udsStartState);
+                        if (result1 == "Sair") return;
+                    }
 
                     strLog = "2.3";
                     DataTable dtTemp = _dtUtPesquisasDashboardSettings.Copy();

@@ -126,7 +126,7 @@ namespace Calsazo.Melnolia.Forms
                     this._dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"] = maximizadoDashboard;
                 
             }
-            else
+            else if (this._dtUtilizadorDashboardSettings != null)
             {
                 //Novo setting
                 DataRow drSetting = this._dtUtilizadorDashboardSettings.NewRow();
