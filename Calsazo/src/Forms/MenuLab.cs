@@ -3586,14 +3586,14 @@ namespace Calsazo.Forms
                 {
                     strLog = "1";
                     string winRoot = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.System)).ToString();
-                    string QuickAssis = winRoot + "\\system32\\quickassist.exe";
+                    string caminhoQuickAssist = winRoot + "\\system32\\quickassist.exe";
 
                     strLog = "2";
-                    bool existeQkA = File.Exists(QuickAssis);
+                    bool existeQuickAssist = File.Exists(caminhoQuickAssist);
 
                     strLog = "3";
-                    if (existeQkA)
-                        Process.Start(QuickAssis);
+                    if (existeQuickAssist)
+                        Process.Start(caminhoQuickAssist);
                     else
                         MessageBox.Show("Quick Assist não existe");
                 }
