@@ -3651,10 +3651,10 @@ namespace Calsazo.Forms
                 if (RegAdobe == null)
                 {
                     // se for nulo tentar via os diretorios dos Software -> Polices -> Adobe
-                    var RegAdobePolices = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("Policies").OpenSubKey("Adobe");
-                    if (RegAdobePolices == null)
-                        RegAdobePolices = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Policies").OpenSubKey("Adobe");
-                    if (RegAdobePolices == null)
+                    var RegAdobePolicies = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("Policies").OpenSubKey("Adobe");
+                    if (RegAdobePolicies == null)
+                        RegAdobePolicies = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Policies").OpenSubKey("Adobe");
+                    if (RegAdobePolicies == null)
                         return false;
                     else
                         // a pasta Adobe existe logo o Adobe Reader está instalado
