@@ -632,7 +632,7 @@ namespace Calsazo.Forms
 
         #region Private Fields
 
-        private Calsazo.Servicos.Melnolia_Traducoes _TelmeVanucoes = null;
+        private Calsazo.Servicos.Melnolia_Traducoes _traducoes = null;
         private int _idioma = 0;
         private Hashtable _programas;
         private DataSet _dsSetupGeral;
@@ -1207,7 +1207,7 @@ namespace Calsazo.Forms
                         if (row[0]["EDS_VALOR"].ToString().Trim() != string.Empty)
                             int.TryParse(row[0]["EDS_VALOR"].ToString(), out _idioma);
 
-                _TelmeVanucoes = new Melnolia_Traducoes(_servTraducoes, _idioma, this.Chave, false);
+                _traducoes = new Melnolia_Traducoes(_servTraducoes, _idioma, this.Chave, false);
 
                 // the links of the previous run stand before the first of the designer's help items
                 while (this.barSubItem_help.ItemLinks[0].Item != this.barButtonItem_apagaFicheiros)
@@ -2210,7 +2210,7 @@ namespace Calsazo.Forms
             {
                 DataTable dt = new DataTable("TELMEVAN_EXTRAS");
                 Bg_DoWorkMSG = "1";
-                this._TelmeVanucoes.GetExtras(ref dt);
+                this._traducoes.GetExtras(ref dt);
                 Bg_DoWorkMSG = "2";
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -2228,7 +2228,7 @@ namespace Calsazo.Forms
                     //Criando o objeto de windows.forms do programa passado por parametro
                     Control ctLoadControl = (Control)assembly.CreateInstance(ProgramName);
 
-                    this._TelmeVanucoes.GetToBD(assembly, "EXT_" + Path.GetFileNameWithoutExtension(dr["FileName"].ToString()), this._idioma, false);
+                    this._traducoes.GetToBD(assembly, "EXT_" + Path.GetFileNameWithoutExtension(dr["FileName"].ToString()), this._idioma, false);
                 }
             }
             catch (Exception ex)
@@ -2592,8 +2592,8 @@ namespace Calsazo.Forms
 
                 try
                 {
-                    this._TelmeVanucoes.GetToBD(assembly, id_programa, this._idioma, false);
-                    this._TelmeVanucoes.SetFromBD(id_programa);
+                    this._traducoes.GetToBD(assembly, id_programa, this._idioma, false);
+                    this._traducoes.SetFromBD(id_programa);
                 }
                 catch (Exception)
                 {
@@ -2671,7 +2671,7 @@ namespace Calsazo.Forms
                 if (prop_empresa != null) prop_empresa.SetValue(ctLoadControl, Empresa, null);
                 if (prop_empresa_report != null) prop_empresa_report.SetValue(ctLoadControl, ObtemEmpresaReport(), null);
                 if (prop_Des_Extra != null && dados.DadosExtraInicializacaoModulo != null) prop_Des_Extra.SetValue(ctLoadControl, dados.DadosExtraInicializacaoModulo, null);
-                if (prop_TelmeVan != null) prop_TelmeVan.SetValue(ctLoadControl, this._TelmeVanucoes, null);
+                if (prop_TelmeVan != null) prop_TelmeVan.SetValue(ctLoadControl, this._traducoes, null);
 
                 tc_programas.SuspendLayout();
                 XtraTabPage tabpage = new DevExpress.XtraTab.XtraTabPage();
