@@ -894,10 +894,10 @@ namespace Calsazo.Forms
 
                     if (string.IsNullOrEmpty(strGRM_imagem)) strGRM_imagem = strGRM_ID;
 
-                    Image imageManager = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject(strGRM_imagem.Trim().Replace(".", "_").Replace(" ", "_"));
-                    if (imageManager == null) imageManager = Calsazo.Bibliotecas.Menus.Interrogacao_Menu;
+                    Image imagemGrupo = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject(strGRM_imagem.Trim().Replace(".", "_").Replace(" ", "_"));
+                    if (imagemGrupo == null) imagemGrupo = Calsazo.Bibliotecas.Menus.Interrogacao_Menu;
 
-                    rp_grupo.Image = imageManager;
+                    rp_grupo.Image = imagemGrupo;
 
 
                     strLog = "2.3";
@@ -913,7 +913,7 @@ namespace Calsazo.Forms
                     BarSubItem sp_principal = new BarSubItem();
                     sp_principal.Name = strGRM_ID;
                     sp_principal.Caption = strGRM_Nome;
-                    sp_principal.LargeGlyph = imageManager;
+                    sp_principal.LargeGlyph = imagemGrupo;
 
                     strLog = "2.4";
 
@@ -926,7 +926,7 @@ namespace Calsazo.Forms
 
                     //menu programa
                     ToolStripItem mi = _menuFavoritos.Items.Add(strGRM_Nome);
-                    mi.Image = ResizeImage(imageManager, _menuFavoritos.ImageScalingSize);
+                    mi.Image = ResizeImage(imagemGrupo, _menuFavoritos.ImageScalingSize);
                     mi.Name = strGRM_ID;
 
                     strLog = "2.6";
@@ -1087,10 +1087,10 @@ namespace Calsazo.Forms
                     page = new RibbonPage();
                     page.Name = _idioma == 0 ? "Aparelhos" : "Analyzers";
 
-                    Image imageManager = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject("Aparelhos");
-                    if (imageManager == null) imageManager = Calsazo.Bibliotecas.Menus.Interrogacao_Menu;
+                    Image imagemAparelhos = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject("Aparelhos");
+                    if (imagemAparelhos == null) imagemAparelhos = Calsazo.Bibliotecas.Menus.Interrogacao_Menu;
 
-                    page.Image = imageManager;
+                    page.Image = imagemAparelhos;
                 }
 
                 RibbonPageGroup group = new RibbonPageGroup();
@@ -1581,11 +1581,11 @@ namespace Calsazo.Forms
 
             if (string.IsNullOrEmpty(strGRM_imagem)) strGRM_imagem = strGRM_ID;
 
-            Image imageManager = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject(strGRM_imagem.Trim().Replace(".", "_").Replace(" ", "_"));
-            if (imageManager == null) imageManager = Calsazo.Bibliotecas.Menus.Interrogacao_Menu;
+            Image imagemGrupo = (Image)Calsazo.Bibliotecas.Menus.ResourceManager.GetObject(strGRM_imagem.Trim().Replace(".", "_").Replace(" ", "_"));
+            if (imagemGrupo == null) imagemGrupo = Calsazo.Bibliotecas.Menus.Interrogacao_Menu;
 
             
-            var tag = new DadosPrograma(strGRM_Nome, imageManager, strPRO_ID, strPRO_Nome, strPRO_Class, strPRO_Localizacao, strPRO_Aparencia);
+            var tag = new DadosPrograma(strGRM_Nome, imagemGrupo, strPRO_ID, strPRO_Nome, strPRO_Class, strPRO_Localizacao, strPRO_Aparencia);
             tag.DadosExtraInicializacaoModulo = DadosExtraInicializacaoModulo;
             tag.AbrirParalelamente = AbrirParalelamente;
             tempBtn.Tag = tag;
