@@ -931,22 +931,22 @@ namespace Calsazo.Forms
 
                     strLog = "2.6";
 
-                    foreach (DataRow progrs in this.DsUtilizadoresLogin.Tables["PROGRAMAS_UTILIZADOR"].Select("GRM_ID='" + strGRM_ID.Trim() + "'"))
+                    foreach (DataRow drPrograma in this.DsUtilizadoresLogin.Tables["PROGRAMAS_UTILIZADOR"].Select("GRM_ID='" + strGRM_ID.Trim() + "'"))
                     {
                         strLog = "2.6.1";
-                        string strPRO_ID = progrs["PRO_ID"].ToString().TrimEnd();
-                        string strPRO_Nome = progrs["PRO_NOME"].ToString().TrimEnd();
-                        string strPRO_Class = progrs["PRO_CLASS"].ToString().TrimEnd();
-                        string strPRO_Localizacao = progrs["PRO_FICHEIRO"].ToString().TrimEnd();
-                        string strPRO_Aparencia = progrs["PRO_APARENCIA"].ToString().TrimEnd();
-                        string strPRO_Imagem = progrs["PRO_IMAGEM"].ToString().TrimEnd();
+                        string strPRO_ID = drPrograma["PRO_ID"].ToString().TrimEnd();
+                        string strPRO_Nome = drPrograma["PRO_NOME"].ToString().TrimEnd();
+                        string strPRO_Class = drPrograma["PRO_CLASS"].ToString().TrimEnd();
+                        string strPRO_Localizacao = drPrograma["PRO_FICHEIRO"].ToString().TrimEnd();
+                        string strPRO_Aparencia = drPrograma["PRO_APARENCIA"].ToString().TrimEnd();
+                        string strPRO_Imagem = drPrograma["PRO_IMAGEM"].ToString().TrimEnd();
 
                         string tipo_acesso;
 
                         if (TipoUtilizador == "Admin" || LoginUtilizador == "CalsazoMaster" || LoginUtilizador == "TeltalinMaster") //Admin e CalsazoMaster têm todas as permissões
                             tipo_acesso = "iaep";
                         else
-                            tipo_acesso = progrs["PRO_ACESSO"].ToString().TrimEnd();
+                            tipo_acesso = drPrograma["PRO_ACESSO"].ToString().TrimEnd();
 
                         if (TipoUtilizador != "Admin" && LoginUtilizador != "CalsazoMaster" && LoginUtilizador != "TeltalinMaster" && strGRM_ID == "Admin") //Acesso negado
                         {
@@ -968,13 +968,13 @@ namespace Calsazo.Forms
                         if (string.IsNullOrEmpty(strPRO_Imagem)) strPRO_Imagem = strPRO_ID;
 
                         strLog = "2.6.4";
-                        Image imager = (Image)Calsazo.Bibliotecas.Programas.ResourceManager.GetObject(strPRO_Imagem.Trim().Replace(".", "_").Replace(" ", "_"));
-                        if (imager == null) imager = Calsazo.Bibliotecas.Programas.Interrogacao_Programas;
+                        Image imagemPrograma = (Image)Calsazo.Bibliotecas.Programas.ResourceManager.GetObject(strPRO_Imagem.Trim().Replace(".", "_").Replace(" ", "_"));
+                        if (imagemPrograma == null) imagemPrograma = Calsazo.Bibliotecas.Programas.Interrogacao_Programas;
 
                         strLog = "2.6.5";
-                        item.Glyph = imager;
-                        item.LargeGlyph = imager;
-                        item.Tag = new DadosPrograma(strGRM_Nome, imager, strPRO_ID, strPRO_Nome, strPRO_Class, strPRO_Localizacao, strPRO_Aparencia);
+                        item.Glyph = imagemPrograma;
+                        item.LargeGlyph = imagemPrograma;
+                        item.Tag = new DadosPrograma(strGRM_Nome, imagemPrograma, strPRO_ID, strPRO_Nome, strPRO_Class, strPRO_Localizacao, strPRO_Aparencia);
                         item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bItem_ItemClick);
                         if (strGRM_ID.StartsWith("Apr."))
                             sp_principal.ItemLinks.Add(item);
