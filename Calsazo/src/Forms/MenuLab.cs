@@ -796,20 +796,20 @@ namespace Calsazo.Forms
                 this.barStaticItem_ip.Caption = hostIP;
 
                 strLog = "1.3";
-                string sbIPsLocais = string.Empty;
+                string strIPsLocais = string.Empty;
                 foreach (string strIP in _listaIPLocal)
                 {
-                    if (sbIPsLocais == string.Empty)
-                        sbIPsLocais = string.Format("IP Local - {0}", strIP);
+                    if (strIPsLocais == string.Empty)
+                        strIPsLocais = string.Format("IP Local - {0}", strIP);
                     else
-                        sbIPsLocais += string.Format("{0}IP Local - {1}", Environment.NewLine, strIP);
+                        strIPsLocais += string.Format("{0}IP Local - {1}", Environment.NewLine, strIP);
                 }
 
                 if (_ipExterno.Trim() != string.Empty)
-                    sbIPsLocais += string.Format("{0}IP Externo - {1}", Environment.NewLine, _ipExterno);
+                    strIPsLocais += string.Format("{0}IP Externo - {1}", Environment.NewLine, _ipExterno);
 
                 this.barStaticItem_ip.SuperTip = new DevExpress.Utils.SuperToolTip();
-                this.barStaticItem_ip.SuperTip.Items.Add(sbIPsLocais);
+                this.barStaticItem_ip.SuperTip.Items.Add(strIPsLocais);
 
                 strLog = "2";
                 if (NomeUtilizador.TrimEnd() != string.Empty)
