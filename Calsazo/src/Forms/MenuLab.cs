@@ -1397,8 +1397,8 @@ namespace Calsazo.Forms
                 string strsf2 = "<LOGIN_PVF2>";
 
                 strLog = "2";
-                string username = LoginUtilizador;
-                string spriorkey = Chave;
+                string loginAnterior = LoginUtilizador;
+                string chaveAnterior = Chave;
 
                 strLog = "3";
                 FormLogin TheLogin = new FormLogin();
@@ -1419,7 +1419,7 @@ namespace Calsazo.Forms
                 strLog = "4";
                 try
                 {
-                    string strResultado = _servUtil.LogOff(spriorkey, "Main");
+                    string strResultado = _servUtil.LogOff(chaveAnterior, "Main");
                 }
                 catch (Exception) { }
 
@@ -1436,7 +1436,7 @@ namespace Calsazo.Forms
                 ObtemUtilizador();
 
                 strLog = "6";
-                if (LoginUtilizador != username)
+                if (LoginUtilizador != loginAnterior)
                 {
                     strLog = "6.1";
                     FechaProgramasTabControl();
