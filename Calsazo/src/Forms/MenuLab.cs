@@ -1609,7 +1609,7 @@ namespace Calsazo.Forms
                 DataSet dsUtilizadorResultadosDashboard = null;
                 DataSet tempDataSet = null;
 
-                bool isTop = true;
+                bool maximizadoDashboard = true;
                 if (_dtUtilizadorDashboard == null || _dtUtilizadorDashboard.Rows.Count == 0)
                 {
                     this._servUtil.UtilizadorPesquisasDashboard(this.Chave,
@@ -1741,7 +1741,7 @@ namespace Calsazo.Forms
                     {
                         
                         Int16 udsDock = Convert.ToInt16(_dtUtilizadorDashboardSettings.Rows[0]["UDS_DOCK"].ToString());
-                        isTop = _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "1" || _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "True" ? true : false;
+                        maximizadoDashboard = _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "1" || _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "True" ? true : false;
                         
                         //BOTTOM 
                         switch (udsDock)
@@ -1889,7 +1889,7 @@ namespace Calsazo.Forms
                         strLog = "21";
                         if (updateSettingsDashboard)
                         {
-                            if (isTop)
+                            if (maximizadoDashboard)
                                 this.panelControl_Dashboard.Visible = true;
                             else
                                 this.panelControl_Dashboard.Visible = false;
