@@ -1937,20 +1937,20 @@ namespace Calsazo.Forms
                 DataSet dsUtilizadorResultadosDashboard = null;
                 DataSet dsUtilizadorPesquisasDashboard = null;
                 DataSet tempDataSet = null;
-                DataTable dtResultados = null;
+                DataTable dtPesquisasUtilizador = null;
 
                 string mensagem = "";
 
                 if (_dtUtilizadorDashboard == null || _dtUtilizadorDashboard.Rows.Count == 0)
                 {
                     this._servUtil.UtilizadorPesquisasDashboard(this.Chave, "Menulab", this.LoginUtilizador, ref dsUtilizadorPesquisasDashboard);
-                    dtResultados = dsUtilizadorPesquisasDashboard.Tables["UTILIZADOR_DASHBOARD"];
+                    dtPesquisasUtilizador = dsUtilizadorPesquisasDashboard.Tables["UTILIZADOR_DASHBOARD"];
                 }
                 else
                 {
                     dsUtilizadorPesquisasDashboard = new DataSet();
                     dsUtilizadorPesquisasDashboard.Tables.Add(_dtUtilizadorDashboard.Copy());
-                    dtResultados = dsUtilizadorPesquisasDashboard.Tables["UTILIZADOR_DASHBOARD"];
+                    dtPesquisasUtilizador = dsUtilizadorPesquisasDashboard.Tables["UTILIZADOR_DASHBOARD"];
                 }
 
                 strLog = "2";
@@ -1960,7 +1960,7 @@ namespace Calsazo.Forms
                 if (_dtUtilizadorDashboard == null || _dtUtilizadorDashboard.Rows.Count == 0) return;
 
                 strLog = "3";
-                foreach (DataRow dr in dtResultados.Rows)
+                foreach (DataRow dr in dtPesquisasUtilizador.Rows)
                 {
                     if (Convert.ToBoolean(dr["UDA_IS_ALERT"])) countTrue++;
                 }
@@ -1970,7 +1970,7 @@ namespace Calsazo.Forms
                 {
                     this._servUtil.ObtemResultadosDashboard(this.Chave,
                                                             "Menulab",
-                                                            dtResultados,
+                                                            dtPesquisasUtilizador,
                                                             ref dsUtilizadorResultadosDashboard);
 
                     strLog = "5";
@@ -1984,10 +1984,10 @@ namespace Calsazo.Forms
                                 strLog = "7";
                                 if (rowPesquisa["DAS_SP_NOME"].ToString() == dr["UDA_SP_NOME"].ToString())
                                 {
-                                    string[] strTest;
+                                    string[] palavras;
                                     string resultado = rowPesquisa["DAS_RESULTADO"].ToString();
-                                    strTest = resultado.Split(' ');
-                                    string firstWord = strTest[0];
+                                    palavras = resultado.Split(' ');
+                                    string firstWord = palavras[0];
 
                                     mensagem = rowPesquisa["DAS_RESULTADO"].ToString();
                                     mensagem = mensagem.Replace(firstWord + " ", "\n");
