@@ -2215,12 +2215,12 @@ namespace Calsazo.Forms
                 foreach (DataRow dr in dt.Rows)
                 {
                     Bg_DoWorkMSG = "3." + dr["FileName"].ToString();
-                    string run = PathProgramas + @"Controls/" + dr["FileName"].ToString();
-                    if (!File.Exists(run)) continue;
-                    Bg_DoWorkMSG = "4." + run;
-                    FileVersionInfo fvi = FileVersionInfo.GetVersionInfo(run);
+                    string caminhoModulo = PathProgramas + @"Controls/" + dr["FileName"].ToString();
+                    if (!File.Exists(caminhoModulo)) continue;
+                    Bg_DoWorkMSG = "4." + caminhoModulo;
+                    FileVersionInfo fvi = FileVersionInfo.GetVersionInfo(caminhoModulo);
                     if (fvi.FileVersion == dr["Version"].ToString()) continue;
-                    Bg_DoWorkMSG = "5." + run;
+                    Bg_DoWorkMSG = "5." + caminhoModulo;
                     //Carrega a assembly do EXE que vai correr
                     Assembly assembly = Assembly.LoadFrom(PathProgramas + @"Controls/" + dr["FileName"].ToString());
                     //atribulindo a class com o nome do ficheiro que é pretendido correr
