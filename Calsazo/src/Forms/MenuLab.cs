@@ -2251,9 +2251,9 @@ namespace Calsazo.Forms
                     configuracaoLocal.Tables.Add(OutrosLocal);
                     configuracaoLocal.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "setupLocal.xml"), XmlReadMode.IgnoreSchema);
 
-                    string theLocal = configuracaoLocal.Tables["Outros"].Rows[0]["AberturaAutomaticaProgramas"].ToString();
+                    string programasAbertura = configuracaoLocal.Tables["Outros"].Rows[0]["AberturaAutomaticaProgramas"].ToString();
 
-                    foreach (var item in theLocal.Split(','))
+                    foreach (var item in programasAbertura.Split(','))
                         AbrePrograma(item, false, null);
 
                 }
@@ -2515,18 +2515,18 @@ namespace Calsazo.Forms
                         configuracaoLocal.Tables.Add(OutrosLocal);
                         configuracaoLocal.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "setupLocal.xml"), System.Data.XmlReadMode.IgnoreSchema);
 
-                        string theLocal = configuracaoLocal.Tables["Outros"].Rows[0]["CaminhoMelnoliaEXE"].ToString();
+                        string caminhoMelnolia = configuracaoLocal.Tables["Outros"].Rows[0]["CaminhoMelnoliaEXE"].ToString();
 
-                        if (string.IsNullOrWhiteSpace(theLocal))
+                        if (string.IsNullOrWhiteSpace(caminhoMelnolia))
                         {
                             MessageBox.Show("Falta preencher o caminho nas definições locais!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
 
                         ProcessStartInfo startInfo = new ProcessStartInfo();
-                        startInfo.FileName = Path.Combine(theLocal, "Melnolia.exe");
+                        startInfo.FileName = Path.Combine(caminhoMelnolia, "Melnolia.exe");
                         startInfo.Arguments = "<MELNOLIA_EXE_TOKEN>" + " \"" + (LoginUtilizador ?? string.Empty).Replace("\"", string.Empty) + "\"";
-                        startInfo.WorkingDirectory = theLocal;
+                        startInfo.WorkingDirectory = caminhoMelnolia;
                         startInfo.UseShellExecute = false;
                         startInfo.CreateNoWindow = true;  // Não mostra a janela 
                         Process workerType = new Process();
