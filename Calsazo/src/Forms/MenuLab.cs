@@ -2446,8 +2446,8 @@ namespace Calsazo.Forms
                         DataRow[] drs = this.DsUtilizadoresLogin.Tables["PROGRAMAS_UTILIZADOR"].Select("PRO_ID = '" + dados.IdPrograma + "'");
                         if (drs.Length == 1)
                         {
-                            string teste = drs[0]["PRO_CLASS"].ToString().Trim();
-                            string[] words = teste.Split('|');
+                            string strPRO_Class = drs[0]["PRO_CLASS"].ToString().Trim();
+                            string[] words = strPRO_Class.Split('|');
                             if (words.Length >= 1) idiom = words[0];
                             if (words.Length >= 2) oldProgramKeys = words[1];
 
@@ -2529,9 +2529,9 @@ namespace Calsazo.Forms
                         startInfo.WorkingDirectory = caminhoMelnolia;
                         startInfo.UseShellExecute = false;
                         startInfo.CreateNoWindow = true;  // Não mostra a janela 
-                        Process workerType = new Process();
-                        workerType.StartInfo = startInfo;
-                        workerType.Start();
+                        Process processoMelnolia = new Process();
+                        processoMelnolia.StartInfo = startInfo;
+                        processoMelnolia.Start();
 
                         return;
                     }
