@@ -2572,7 +2572,7 @@ namespace Calsazo.Forms
                 PropertyInfo prop_tabelas_utilizador = oType.GetProperty("tabelas_utilizador");
                 PropertyInfo prop_empresa = oType.GetProperty("Empresa");
                 PropertyInfo prop_empresa_report = oType.GetProperty("EmpresaReport");
-                PropertyInfo prop_Des_Extra = oType.GetProperty("DadosExtraInicializacaoModulo");
+                PropertyInfo prop_dados_extra = oType.GetProperty("DadosExtraInicializacaoModulo");
                 PropertyInfo prop_TelmeVan = oType.GetProperty("TelmeVan");
 
                 string id_programa = (string)prop_id_programa.GetValue(ctLoadControl, null);
@@ -2670,7 +2670,7 @@ namespace Calsazo.Forms
                 if (prop_tabelas_utilizador != null) prop_tabelas_utilizador.SetValue(ctLoadControl, _dsUtilizadores, null);
                 if (prop_empresa != null) prop_empresa.SetValue(ctLoadControl, Empresa, null);
                 if (prop_empresa_report != null) prop_empresa_report.SetValue(ctLoadControl, ObtemEmpresaReport(), null);
-                if (prop_Des_Extra != null && dados.DadosExtraInicializacaoModulo != null) prop_Des_Extra.SetValue(ctLoadControl, dados.DadosExtraInicializacaoModulo, null);
+                if (prop_dados_extra != null && dados.DadosExtraInicializacaoModulo != null) prop_dados_extra.SetValue(ctLoadControl, dados.DadosExtraInicializacaoModulo, null);
                 if (prop_TelmeVan != null) prop_TelmeVan.SetValue(ctLoadControl, this._traducoes, null);
 
                 tc_programas.SuspendLayout();
