@@ -2578,7 +2578,7 @@ namespace Calsazo.Forms
                 string id_programa = (string)prop_id_programa.GetValue(ctLoadControl, null);
                 bool admin = (bool)prop_admin.GetValue(ctLoadControl, null);
                 bool calsazo = (bool)prop_calsazo.GetValue(ctLoadControl, null);
-                int instancias = (int)prop_instancias.GetValue(ctLoadControl, null);
+                int maxInstancias = (int)prop_instancias.GetValue(ctLoadControl, null);
 
                 if (dados.IdPrograma != id_programa)
                 {
@@ -2600,15 +2600,15 @@ namespace Calsazo.Forms
                 }
 
                 // Verificar se o Programa já existe e se o numero de instancias já esta preenchido, caso a resposta seja OK não permite carregar o programa novamente.
-                int num_instancias = 0;
+                int instanciasAbertas = 0;
                 if (tc_programas_second.Visible)
                 {
                     for (int t = 0; t < tc_programas_second.Controls.Count; t++)
                     {
                         if (tc_programas_second.Controls[t].Name == dados.IdPrograma)
                         {
-                            num_instancias++;
-                            if (num_instancias >= instancias)
+                            instanciasAbertas++;
+                            if (instanciasAbertas >= maxInstancias)
                             {
                                 tc_programas_second.SelectedTabPageIndex = t;
                                 return;
@@ -2621,8 +2621,8 @@ namespace Calsazo.Forms
                 {
                     if (tc_programas.Controls[t].Name == dados.IdPrograma)
                     {
-                        num_instancias++;
-                        if (num_instancias >= instancias)
+                        instanciasAbertas++;
+                        if (instanciasAbertas >= maxInstancias)
                         {
                             tc_programas.SelectedTabPageIndex = t;
                             return;
@@ -2942,7 +2942,7 @@ namespace Calsazo.Forms
                 string id_programa = (string)prop_id_programa.GetValue(ctLoadControl, null);
                 bool admin = (bool)prop_admin.GetValue(ctLoadControl, null);
                 bool calsazo = (bool)prop_calsazo.GetValue(ctLoadControl, null);
-                int instancias = (int)prop_instancias.GetValue(ctLoadControl, null);
+                int maxInstancias = (int)prop_instancias.GetValue(ctLoadControl, null);
 
                 DataRow[] drs = this.DsUtilizadoresLogin.Tables["PROGRAMAS_UTILIZADOR"].Select("PRO_ID = 'Util_Notificacoes'");
                 if (drs.Length == 0) return;
@@ -2957,13 +2957,13 @@ namespace Calsazo.Forms
                 string strGRM_Nome = dr[0]["GRM_NOME"].ToString().TrimEnd();
 
                 string id_programa1 = strPRO_Nome;
-                int num_instancias = 0;
+                int instanciasAbertas = 0;
                 for (int t = 0; t < tc_programas.Controls.Count; t++)
                 {
                     if (tc_programas.Controls[t].Text == id_programa1)
                     {
-                        num_instancias++;
-                        if (num_instancias >= instancias)
+                        instanciasAbertas++;
+                        if (instanciasAbertas >= maxInstancias)
                         {
                             tc_programas.SelectedTabPageIndex = t;
                             timerEmail.Stop();
