@@ -2956,11 +2956,11 @@ namespace Calsazo.Forms
 
                 string strGRM_Nome = dr[0]["GRM_NOME"].ToString().TrimEnd();
 
-                string id_programa1 = strPRO_Nome;
+                string nomePrograma = strPRO_Nome;
                 int instanciasAbertas = 0;
                 for (int t = 0; t < tc_programas.Controls.Count; t++)
                 {
-                    if (tc_programas.Controls[t].Text == id_programa1)
+                    if (tc_programas.Controls[t].Text == nomePrograma)
                     {
                         instanciasAbertas++;
                         if (instanciasAbertas >= maxInstancias)
@@ -3010,7 +3010,7 @@ namespace Calsazo.Forms
                 XtraTabPage tabpage = new DevExpress.XtraTab.XtraTabPage();
                 tabpage.AutoScroll = true;
                 tabpage.Name = strPRO_ID;
-                tabpage.Text = id_programa1;
+                tabpage.Text = nomePrograma;
                 tabpage.Image = ResizeImage(Calsazo.Bibliotecas.Menus.Utilitarios, new Size(16, 16));
 
                 if (_modulosNomesVersoes == null) _modulosNomesVersoes = new Hashtable();
