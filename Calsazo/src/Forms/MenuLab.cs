@@ -3073,7 +3073,7 @@ namespace Calsazo.Forms
                 if (Val.Length != 1)
                     return;
 
-                int strVersao = Convert.ToInt32(Val[0]["EDS_VALOR"].ToString());
+                int versao = Convert.ToInt32(Val[0]["EDS_VALOR"].ToString());
 
                 string CLIENTEID = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'CLIENTEID'").FirstOrDefault()?["EDS_VALOR"].ToString().Trim();
 
@@ -3081,21 +3081,21 @@ namespace Calsazo.Forms
                 tabpage.AutoScroll = true;
                 tabpage.Text = "Release Notes";
 
-                ReleaseNotesUC c = new ReleaseNotesUC();
-                c.Versao = strVersao;
-                c.HelpUser = _helpUser;
-                c.HelpPass = _helpPass;
-                c.Chave = Chave;
-                c.ServicosInicializados = _servicosInicializados;
-                c.ServLogTrace = _servLogTrace;
-                c.InicializaReleaseNotes();
-                c.Dock = DockStyle.Fill;
+                ReleaseNotesUC ucReleaseNotesAntigas = new ReleaseNotesUC();
+                ucReleaseNotesAntigas.Versao = versao;
+                ucReleaseNotesAntigas.HelpUser = _helpUser;
+                ucReleaseNotesAntigas.HelpPass = _helpPass;
+                ucReleaseNotesAntigas.Chave = Chave;
+                ucReleaseNotesAntigas.ServicosInicializados = _servicosInicializados;
+                ucReleaseNotesAntigas.ServLogTrace = _servLogTrace;
+                ucReleaseNotesAntigas.InicializaReleaseNotes();
+                ucReleaseNotesAntigas.Dock = DockStyle.Fill;
 
-                UserControlReleaseNotes c2 = new UserControlReleaseNotes(c, strVersao.ToString(), CLIENTEID);
-                c2.Dock = DockStyle.Fill;
-                c2.Disposed += new EventHandler(OnTabDisposed);
+                UserControlReleaseNotes ucReleaseNotes = new UserControlReleaseNotes(ucReleaseNotesAntigas, versao.ToString(), CLIENTEID);
+                ucReleaseNotes.Dock = DockStyle.Fill;
+                ucReleaseNotes.Disposed += new EventHandler(OnTabDisposed);
 
-                tabpage.Controls.Add(c2);
+                tabpage.Controls.Add(ucReleaseNotes);
 
                 this.tc_programas.TabPages.Add(tabpage);
                 this.tc_programas.SelectedTabPageIndex = tc_programas.TabPages.Count - 1;
