@@ -3237,8 +3237,8 @@ namespace Calsazo.Forms
                 string ext = _enderecoManualColheitas.Split('.')[_enderecoManualColheitas.Split('.').Length - 1];
                 if (!checkForReader && (ext == "pdf" || ext == "PDF"))
                 {
-                    DialogResult dsr = MessageBox.Show("Necessita instalação do componente Adobe Reader. Deseja abrir no browser?", "Manual de Colheitas", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-                    if (dsr == DialogResult.Yes)
+                    DialogResult resposta = MessageBox.Show("Necessita instalação do componente Adobe Reader. Deseja abrir no browser?", "Manual de Colheitas", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    if (resposta == DialogResult.Yes)
                         System.Diagnostics.Process.Start(_enderecoManualColheitas);
                     return;
                 }
