@@ -3304,16 +3304,16 @@ namespace Calsazo.Forms
                 TimeProcessorCollection tpc = new TimeProcessorCollection();
 
                 UnicodeEncoding enc = new UnicodeEncoding();
-                var local = DateTime.Now;
+                var inicioPasso = DateTime.Now;
 
                 strLog = "4";
                 string ChaveNova = string.Empty;
-                DataSet dtNovaEmpresa = null;
+                DataSet dsNovaEmpresa = null;
                 strResultado = this._servUtil.BuscaFraseOutraEmpresaMaisProgramasUtilizador(this.Chave,
                                                                                             "MenuLab",
                                                                                             this.barEditItem_empresa.EditValue.ToString().Trim(),
                                                                                             out ChaveNova,
-                                                                                            out dtNovaEmpresa);
+                                                                                            out dsNovaEmpresa);
                 if (strResultado != string.Empty)
                 {
                     MessageBox.Show("Erro ao seleccionar Empresa" + "\n\n" + strResultado, "MenuLab", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -3322,8 +3322,8 @@ namespace Calsazo.Forms
 
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("WS.BuscaFraseOutraEmpresaMaisProgramasUtilizador", DateTime.Now.Subtract(local), enc.GetByteCount(dtNovaEmpresa.GetXml())));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("WS.BuscaFraseOutraEmpresaMaisProgramasUtilizador", DateTime.Now.Subtract(inicioPasso), enc.GetByteCount(dsNovaEmpresa.GetXml())));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "5";
@@ -3335,20 +3335,20 @@ namespace Calsazo.Forms
                 if (this.DsUtilizadoresLogin.Tables.Contains("GRUPOSMENU"))
                 {
                     this.DsUtilizadoresLogin.Tables.Remove("GRUPOSMENU");
-                    this.DsUtilizadoresLogin.Tables.Add(dtNovaEmpresa.Tables["GRUPOSMENU"].Copy());
+                    this.DsUtilizadoresLogin.Tables.Add(dsNovaEmpresa.Tables["GRUPOSMENU"].Copy());
                 }
 
                 //passa a guardar todos os programas da nova empresa
                 if (this.DsUtilizadoresLogin.Tables.Contains("PROGRAMAS_UTILIZADOR"))
                 {
                     this.DsUtilizadoresLogin.Tables.Remove("PROGRAMAS_UTILIZADOR");
-                    this.DsUtilizadoresLogin.Tables.Add(dtNovaEmpresa.Tables["PROGRAMAS_UTILIZADOR"].Copy());
+                    this.DsUtilizadoresLogin.Tables.Add(dsNovaEmpresa.Tables["PROGRAMAS_UTILIZADOR"].Copy());
                 }
 
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("Local Process", DateTime.Now.Subtract(local), 0));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("Local Process", DateTime.Now.Subtract(inicioPasso), 0));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "5A";
@@ -3370,39 +3370,39 @@ namespace Calsazo.Forms
                 FechaProgramasTabControl();
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("FechaProgramasTabControl", DateTime.Now.Subtract(local), 0));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("FechaProgramasTabControl", DateTime.Now.Subtract(inicioPasso), 0));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "7";
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("FechaMenusProgramas", DateTime.Now.Subtract(local), 0));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("FechaMenusProgramas", DateTime.Now.Subtract(inicioPasso), 0));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "8";
                 ObtemSetupGeral();
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("ObtemSetupGeral", DateTime.Now.Subtract(local), enc.GetByteCount(this._dsSetupGeral.GetXml())));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("ObtemSetupGeral", DateTime.Now.Subtract(inicioPasso), enc.GetByteCount(this._dsSetupGeral.GetXml())));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "9";
                 ObtemUtilizador();
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("ObtemUtilizador", DateTime.Now.Subtract(local), enc.GetByteCount(this._dsUtilizadores.GetXml())));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("ObtemUtilizador", DateTime.Now.Subtract(inicioPasso), enc.GetByteCount(this._dsUtilizadores.GetXml())));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "10";
                 AfectaTituloDeProgramaELaboratorio();
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("AfectaTituloDeProgramaELaboratorio", DateTime.Now.Subtract(local), 0));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("AfectaTituloDeProgramaELaboratorio", DateTime.Now.Subtract(inicioPasso), 0));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "11";
@@ -3411,8 +3411,8 @@ namespace Calsazo.Forms
                 InicializacaoMenuProgramas();
                 if (this._debugTimeProcessor)
                 {
-                    tpc.Add(new TimeProcessor("InicializacaoMenuProgramas", DateTime.Now.Subtract(local), 0));
-                    local = DateTime.Now;
+                    tpc.Add(new TimeProcessor("InicializacaoMenuProgramas", DateTime.Now.Subtract(inicioPasso), 0));
+                    inicioPasso = DateTime.Now;
                 }
 
                 strLog = "12";
