@@ -966,30 +966,30 @@ namespace Calsazo.Forms
 			{
 				this._cartao = false;
 
-				X509Certificate cerZmuk = null;
-				bool certificado = true;
+				X509Certificate certificadoCliente = null;
+				bool existeCertificado = true;
 
 				passo = "1";
 				try
 				{
-					cerZmuk = X509Certificate.CreateFromCertFile(@"c:\cliente.cer");
+					certificadoCliente = X509Certificate.CreateFromCertFile(@"c:\cliente.cer");
 				}
 				catch(Exception)
 				{
-					certificado = false;
+					existeCertificado = false;
 				}
 
 				passo = "2";
 				this._servUtil = new Calsazo.Melnolia.servUtilizadores.ServicoUtilizadores();
 				this._servUtil.Url = this.PathServ + "Servicos/ServicoUtilizadores.asmx";
-				if(certificado)
-					this._servUtil.ClientCertificates.Add(cerZmuk);
+				if(existeCertificado)
+					this._servUtil.ClientCertificates.Add(certificadoCliente);
 
 				passo = "3";
 				this._servUtilitarios = new Calsazo.Melnolia.servUtilitarios.ServicoUtilitarios();
 				this._servUtilitarios.Url = this.PathServ + "Servicos/ServicoUtilitarios.asmx";
-				if(certificado)
-					this._servUtilitarios.ClientCertificates.Add(cerZmuk);
+				if(existeCertificado)
+					this._servUtilitarios.ClientCertificates.Add(certificadoCliente);
 
 				passo = "4";
 				this.ObtemUltimoUtilizador();
