@@ -768,14 +768,14 @@ namespace Calsazo.Forms
 				strSql = strOriginal;
 				strSql = strSql.ToUpper();
 
-				int iDelete = strSql.IndexOf("INSERT ");
-				int iInsert = strSql.IndexOf("DELETE ");
+				int iInsert = strSql.IndexOf("INSERT ");
+				int iDelete = strSql.IndexOf("DELETE ");
 				int iUpdate = strSql.IndexOf("UPDATE ");
 				int iDrop = strSql.IndexOf("DROP ");
 				int iAlter = strSql.IndexOf("ALTER ");
 				int iCreate = strSql.IndexOf("CREATE ");
 
-				if(iDelete == -1 && iInsert == -1 && iUpdate == -1 && iDrop == -1 && iAlter == -1 && iCreate == -1)
+				if(iInsert == -1 && iDelete == -1 && iUpdate == -1 && iDrop == -1 && iAlter == -1 && iCreate == -1)
 					return true;
 
 				return false;
