@@ -1045,7 +1045,7 @@ namespace Calsazo.Forms
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
-				string base64 = string.Empty;
+				string pacoteLogin = string.Empty;
 				string dir = AppDomain.CurrentDomain.BaseDirectory;
 				string error = string.Empty;
 
@@ -1130,17 +1130,17 @@ namespace Calsazo.Forms
 
 				passo = "4";
 				string strPasswordCifrada = HashPassword(this.tb_password.Text);
-				base64 = "@@@;" + strPasswordCifrada + "|";
-				base64 += strLogAndPass;
-				base64 += "|";
-				base64 += this._vf2;
-				base64 += "|";
+				pacoteLogin = "@@@;" + strPasswordCifrada + "|";
+				pacoteLogin += strLogAndPass;
+				pacoteLogin += "|";
+				pacoteLogin += this._vf2;
+				pacoteLogin += "|";
 
                 if (this._tipoDeLogin == TipoDeLogin.ActiveDirectory)
 				{
 					if (strLogin != "melnolia_assist" && strLogin != "CalsazoMaster")
 					{
-						base64 += "<AD_LOGIN_MARKER>||";
+						pacoteLogin += "<AD_LOGIN_MARKER>||";
 					}
                 }
 
@@ -1150,10 +1150,10 @@ namespace Calsazo.Forms
 
 				des.Key = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(_vf));
 
-				var ms = new MemoryStream(base64.Length * 2);
+				var ms = new MemoryStream(pacoteLogin.Length * 2);
 				var encStream = new CryptoStream(ms, des.CreateEncryptor(), CryptoStreamMode.Write);
 
-				byte[] bytes = Encoding.UTF8.GetBytes(base64);
+				byte[] bytes = Encoding.UTF8.GetBytes(pacoteLogin);
 
 				encStream.Write(bytes, 0, bytes.Length);
 				encStream.FlushFinalBlock();
