@@ -1243,13 +1243,13 @@ namespace Calsazo.Forms
                         DataRow drTemp = dsUtil.Tables["UTILIZADORES"].Rows[0];
 
                         passo = "6.3.1.2";
-						string strPassw = drTemp["UTL_PASSWDTIPO"].ToString().TrimEnd();
+						string strTipoPassw = drTemp["UTL_PASSWDTIPO"].ToString().TrimEnd();
 						string strDiasValidade = drTemp["UTL_DIASVALIDADE"].ToString().TrimEnd();
 
 						passo = "7.3.2";
 						int iDiasValidade = Convert.ToInt32(strDiasValidade);
 
-						if(strPassw == "Expira" && !(iDiasValidade > 0))
+						if(strTipoPassw == "Expira" && !(iDiasValidade > 0))
 						{
 							XtraMessageBox.Show("Prazo de validade do Login expirou!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -1264,7 +1264,7 @@ namespace Calsazo.Forms
 						}
 
 						passo = "7.3.3";
-						if(strPassw == "Pede Nova Passw")
+						if(strTipoPassw == "Pede Nova Passw")
 						{
 							if(this.tb_nova_passw.Visible == false)
 							{
