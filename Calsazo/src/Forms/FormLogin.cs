@@ -209,7 +209,7 @@ namespace Calsazo.Forms
 			this.pb_imagemUtilizador.Size = new System.Drawing.Size(32, 32);
 			this.pb_imagemUtilizador.TabIndex = 12;
 			this.pb_imagemUtilizador.TabStop = false;
-			this.pb_imagemUtilizador.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDoubleClick);
+			this.pb_imagemUtilizador.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pb_imagemUtilizador_MouseDoubleClick);
 			// 
 			// pb_imagemChave
 			// 
@@ -222,9 +222,9 @@ namespace Calsazo.Forms
 			this.pb_imagemChave.Size = new System.Drawing.Size(24, 24);
 			this.pb_imagemChave.TabIndex = 13;
 			this.pb_imagemChave.TabStop = false;
-			this.pb_imagemChave.Click += new System.EventHandler(this.pictureBox2_Click);
-			this.pb_imagemChave.MouseLeave += new System.EventHandler(this.pictureBox2_MouseLeave);
-			this.pb_imagemChave.MouseHover += new System.EventHandler(this.pictureBox2_MouseHover);
+			this.pb_imagemChave.Click += new System.EventHandler(this.pb_imagemChave_Click);
+			this.pb_imagemChave.MouseLeave += new System.EventHandler(this.pb_imagemChave_MouseLeave);
+			this.pb_imagemChave.MouseHover += new System.EventHandler(this.pb_imagemChave_MouseHover);
 			// 
 			// pictureBox3
 			// 
@@ -1271,7 +1271,7 @@ namespace Calsazo.Forms
 								XtraMessageBox.Show("É necessário alterar a password!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 								if(this.tb_nova_passw.Visible == false)
-									pictureBox2_Click(this, null);
+									pb_imagemChave_Click(this, null);
 
 								this.tb_nova_passw.Focus();
 								return;
@@ -1501,7 +1501,7 @@ namespace Calsazo.Forms
 			this.pb_teste_ligacao.Image = Resources.PlugEmpty;
 		}
 
-		private void pictureBox2_Click(object sender, EventArgs e)
+		private void pb_imagemChave_Click(object sender, EventArgs e)
 		{
 			if(this.tb_nova_passw.Visible == true)
 				this.ClientSize = new Size(500, 340);
@@ -1515,15 +1515,15 @@ namespace Calsazo.Forms
 			this.pictureBox4.Visible = !this.pictureBox4.Visible;
 		}
 
-		private void pictureBox2_MouseHover(object sender, EventArgs e)
+		private void pb_imagemChave_MouseHover(object sender, EventArgs e)
 		{
 		}
 
-		private void pictureBox2_MouseLeave(object sender, EventArgs e)
+		private void pb_imagemChave_MouseLeave(object sender, EventArgs e)
 		{
 		}
 
-		private void pictureBox1_MouseDoubleClick(object sender, MouseEventArgs e)
+		private void pb_imagemUtilizador_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			string value = "melnolia_assist";
 			if (this.comboBoxEdit_utilizador.Text == "melnolia_assist") value = "CalsazoMaster";
