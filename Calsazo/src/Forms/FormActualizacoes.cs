@@ -29,7 +29,7 @@ namespace Calsazo.Forms
 		string _ficheiro;
 		ServicoActualizacoes _servActualizacoes;
 
-		System.Security.Cryptography.X509Certificates.X509Certificate x509;
+		System.Security.Cryptography.X509Certificates.X509Certificate certificadoCliente;
 
 		private System.ComponentModel.BackgroundWorker bgw_actualizacaoProgramas;
 		private DevExpress.XtraEditors.ProgressBarControl progressBarControl_ficheiro;
@@ -38,7 +38,7 @@ namespace Calsazo.Forms
 		private System.Windows.Forms.ToolStripLabel toolStripLabel;
 		private System.Windows.Forms.ToolStripButton toolStripButton;
 
-		bool ccert;
+		bool existeCertificado;
 
 		public FormActualizacoes()
 		{
@@ -58,17 +58,17 @@ namespace Calsazo.Forms
 			{
 				step = "1";
 
-				x509 = null;
-				ccert = true;
+				certificadoCliente = null;
+				existeCertificado = true;
 
 
 				try
 				{
-					x509 = System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromCertFile(@"c:\cliente.cer");
+					certificadoCliente = System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromCertFile(@"c:\cliente.cer");
 				}
 				catch (Exception)
 				{
-					ccert = false;
+					existeCertificado = false;
 				}
 
 
@@ -83,7 +83,7 @@ namespace Calsazo.Forms
 				_servActualizacoes = new ServicoActualizacoes();
 				_servActualizacoes.Url = _pathServidor + "Servicos/ServicoActualizacoes.asmx";
 
-				if (ccert) _servActualizacoes.ClientCertificates.Add(x509);
+				if (existeCertificado) _servActualizacoes.ClientCertificates.Add(certificadoCliente);
 
 
 
@@ -337,7 +337,7 @@ namespace Calsazo.Forms
 					// Faz o ataque ao serviço Web
 					HttpWebRequest myWebRequest = (HttpWebRequest)WebRequest.Create(_pathServidor + "Controls/" + ficheiro);
 
-					if (ccert) myWebRequest.ClientCertificates.Add(x509);
+					if (existeCertificado) myWebRequest.ClientCertificates.Add(certificadoCliente);
 
 					HttpWebResponse myWebResponse = null;
 
