@@ -89,7 +89,7 @@ namespace Calsazo.Forms
 
 				// Variaveis
 				string resultado = string.Empty;
-				bool lactualizado = false;
+				bool precisaActualizar = false;
 
 				step = "2";
 
@@ -105,17 +105,17 @@ namespace Calsazo.Forms
 					System.Diagnostics.FileVersionInfo myFileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe");
 					string fileVersion = myFileVersionInfo.FileVersion;
 					resultado = _servActualizacoes.VerificaFicheiro(_chave, "Actualizacao Programas", "edeialabupdater.exe", ultimoEscritaFicheiroServidor, fileVersion, out dataCriacaoFicheiroServidor, out dataModFicheiroServidor);
-					if (resultado != string.Empty && resultado == "Update") lactualizado = true;
+					if (resultado != string.Empty && resultado == "Update") precisaActualizar = true;
 				}
 				else
 				{
 					_servActualizacoes.VerificaFicheiro(_chave, "Actualizacao Programas", "edeialabupdater.exe", DateTime.MinValue, string.Empty, out dataCriacaoFicheiroServidor, out dataModFicheiroServidor);
-					lactualizado = true;
+					precisaActualizar = true;
 				}
 
 				step = "3";
 
-				if (lactualizado)
+				if (precisaActualizar)
 				{
 					byte[] db = null;
 					resultado = _servActualizacoes.ActualizaPrograma(_chave, "Actualizacao Programas", "edeialabupdater.exe", out db);
