@@ -94,17 +94,17 @@ namespace Calsazo.Forms
 				step = "2";
 
 				// 2.5.3 - Verifica se o MenuLabUpdater não é igual ao existente no servidor
-				DateTime ultimoEscritaFicheiroServidor = DateTime.Now;
+				DateTime ultimaEscritaFicheiroLocal = DateTime.Now;
 				DateTime dataCriacaoFicheiroServidor = DateTime.MinValue;
 				DateTime dataModFicheiroServidor = DateTime.MinValue;
 
 
 				if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe"))
 				{
-					ultimoEscritaFicheiroServidor = File.GetLastWriteTime(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe");
+					ultimaEscritaFicheiroLocal = File.GetLastWriteTime(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe");
 					System.Diagnostics.FileVersionInfo myFileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe");
 					string fileVersion = myFileVersionInfo.FileVersion;
-					resultado = _servActualizacoes.VerificaFicheiro(_chave, "Actualizacao Programas", "edeialabupdater.exe", ultimoEscritaFicheiroServidor, fileVersion, out dataCriacaoFicheiroServidor, out dataModFicheiroServidor);
+					resultado = _servActualizacoes.VerificaFicheiro(_chave, "Actualizacao Programas", "edeialabupdater.exe", ultimaEscritaFicheiroLocal, fileVersion, out dataCriacaoFicheiroServidor, out dataModFicheiroServidor);
 					if (resultado != string.Empty && resultado == "Update") precisaActualizar = true;
 				}
 				else
