@@ -117,17 +117,17 @@ namespace Calsazo.Forms
 
 				if (precisaActualizar)
 				{
-					byte[] db = null;
-					resultado = _servActualizacoes.ActualizaPrograma(_chave, "Actualizacao Programas", "edeialabupdater.exe", out db);
+					byte[] bytesUpdater = null;
+					resultado = _servActualizacoes.ActualizaPrograma(_chave, "Actualizacao Programas", "edeialabupdater.exe", out bytesUpdater);
 					if (resultado != string.Empty)
 						throw new Exception(resultado);
 
-					if (db != null)
+					if (bytesUpdater != null)
 					{
 						// Escreve os dados no disco - IF no PC local
 						using (FileStream fs = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "Controls\\MelnoliaLabUpdater.exe", FileMode.Create))
 						{
-							fs.Write(db, 0, db.Length);
+							fs.Write(bytesUpdater, 0, bytesUpdater.Length);
 							fs.Close();
 						}
 
