@@ -237,14 +237,14 @@ namespace Calsazo.Forms
 
 				step = "0.2";
 
-				DataSet dsAuxiliar = new DataSet();
+				DataSet dsModulosExtra = new DataSet();
 				DataTable t_programasUtilizador = new DataTable("PROGRAMAS_UTILIZADOR");
 				t_programasUtilizador.Columns.Add("PRO_FICHEIRO");
-				dsAuxiliar.Tables.Add(t_programasUtilizador);
+				dsModulosExtra.Tables.Add(t_programasUtilizador);
 
 				step = "0.2.1";
 
-				string resultado = _servActualizacoes.ObtemListaModulosExtra(_chave, "Actualizacao Programas", ref dsAuxiliar);
+				string resultado = _servActualizacoes.ObtemListaModulosExtra(_chave, "Actualizacao Programas", ref dsModulosExtra);
 				if (resultado != string.Empty)
 				{
 					string msgErro2 = string.Format("Erro em ObtemListaModulosExtra{0}{1}", Environment.NewLine, resultado);
@@ -253,7 +253,7 @@ namespace Calsazo.Forms
 
 				step = "0.2.2";
 
-				foreach (DataRow dr in dsAuxiliar.Tables["PROGRAMAS_UTILIZADOR"].Rows)
+				foreach (DataRow dr in dsModulosExtra.Tables["PROGRAMAS_UTILIZADOR"].Rows)
 				{
 					DateTime dataCriacao = new DateTime(1, 1, 1);
 
