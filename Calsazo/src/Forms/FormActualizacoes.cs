@@ -210,7 +210,7 @@ namespace Calsazo.Forms
 
 				foreach (DataRow dr in this._dsProgramas.Tables["PROGRAMAS_UTILIZADOR"].Rows)
 				{
-					DateTime dataCriacao = new DateTime(1, 1, 1);
+					DateTime dataModificacao = new DateTime(1, 1, 1);
 
 					step = "0.1.1";
 					string ficheiro = dr["PRO_FICHEIRO"].ToString().TrimEnd();
@@ -218,14 +218,14 @@ namespace Calsazo.Forms
 					step = "0.1.2";
 					// Verifica ultima escrita do ficheiro
 					if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + ficheiro))
-						dataCriacao = File.GetLastWriteTime(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + ficheiro);
+						dataModificacao = File.GetLastWriteTime(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + ficheiro);
 
 
 					step = "0.1.3";
 					// Preenche a tabela do datatable
 					DataRow linha = t_programasDatas.NewRow();
 					linha["PA_FICHEIRO"] = ficheiro;
-					linha["PA_DATETIME"] = dataCriacao;
+					linha["PA_DATETIME"] = dataModificacao;
 
 					t_programasDatas.Rows.Add(linha);
 				}
@@ -255,7 +255,7 @@ namespace Calsazo.Forms
 
 				foreach (DataRow dr in dsModulosExtra.Tables["PROGRAMAS_UTILIZADOR"].Rows)
 				{
-					DateTime dataCriacao = new DateTime(1, 1, 1);
+					DateTime dataModificacao = new DateTime(1, 1, 1);
 
 					step = "0.2.2.1";
 					string ficheiro = dr["PRO_FICHEIRO"].ToString().TrimEnd();
@@ -263,13 +263,13 @@ namespace Calsazo.Forms
 					step = "0.2.2.2";
 					// Verifica ultima escrita do ficheiro
 					if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + ficheiro))
-						dataCriacao = File.GetLastWriteTime(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + ficheiro);
+						dataModificacao = File.GetLastWriteTime(AppDomain.CurrentDomain.BaseDirectory + "Controls\\" + ficheiro);
 
 					step = "0.2.2.3";
 					// Preenche linha na tabela origem
 					DataRow linha = t_programasDatas.NewRow();
 					linha["PA_FICHEIRO"] = ficheiro;
-					linha["PA_DATETIME"] = dataCriacao;
+					linha["PA_DATETIME"] = dataModificacao;
 
 					t_programasDatas.Rows.Add(linha);
 				}
