@@ -303,8 +303,8 @@ namespace Calsazo.Forms
 				step = "0.5";
 
 				// Existe actualizações, So continua se tiver ficheiros para actualizar
-				string grupo = string.Format("Obteve uma lista de {0} programas a actualizar!", _totalProgramasActualizar);
-				dados.AlteraOperacao(Operacoes.AfectaTexto, 0, grupo);
+				string mensagem = string.Format("Obteve uma lista de {0} programas a actualizar!", _totalProgramasActualizar);
+				dados.AlteraOperacao(Operacoes.AfectaTexto, 0, mensagem);
 				worker.ReportProgress(0, dados);
 
 
