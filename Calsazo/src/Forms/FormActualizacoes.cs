@@ -359,7 +359,7 @@ namespace Calsazo.Forms
 
 					step = "1.4";
 
-					using (Stream sResponce = myWebResponse.GetResponseStream())
+					using (Stream streamResposta = myWebResponse.GetResponseStream())
 					{
 						long lFicheiroTotal = myWebResponse.ContentLength;
 
@@ -395,19 +395,19 @@ namespace Calsazo.Forms
 						using (FileStream fs = new FileStream(pathNew, FileMode.Create))
 						{
 							byte[] myByteArray = new byte[5000];
-							long downloded = 0L;
+							long bytesDescarregados = 0L;
 
 							step = "1.6";
 							while (true)
 							{
-								int read = sResponce.Read(myByteArray, 0, 5000);
+								int read = streamResposta.Read(myByteArray, 0, 5000);
 								if (read == 0)
 									break;
-								downloded += read;
+								bytesDescarregados += read;
 								fs.Write(myByteArray, 0, read);
 
 								
-								dados.AlteraOperacao(Operacoes.AfectaTextoEPercentagem2, (int)((downloded * 100) / lFicheiroTotal), ficheiro);
+								dados.AlteraOperacao(Operacoes.AfectaTextoEPercentagem2, (int)((bytesDescarregados * 100) / lFicheiroTotal), ficheiro);
 								worker.ReportProgress(percentagem, dados);
 							}
 							myWebResponse.Close();
