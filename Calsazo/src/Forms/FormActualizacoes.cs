@@ -460,7 +460,7 @@ namespace Calsazo.Forms
 
 					if (dados.operacao == Operacoes.AfectaPercentagem2 || dados.operacao == Operacoes.AfectaTextoEPercentagem2)
 					{
-						progressBarControl_ficheiro.EditValue = dados.percentagem2;
+						progressBarControl_ficheiro.EditValue = dados.percentagemFicheiro;
 					}
 				}
 			}

@@ -16,7 +16,7 @@ namespace Calsazo.Melnolia.Components
     public class DadosWorkerThread
     {
         public Operacoes operacao;
-        public int percentagem2;
+        public int percentagemFicheiro;
         public string texto;
 
         public DadosWorkerThread(Operacoes operacao, int percentagem2, string texto)
@@ -27,7 +27,7 @@ namespace Calsazo.Melnolia.Components
         public void AlteraOperacao(Operacoes operacao, int percentagem2, string texto)
         {
             this.operacao = operacao;
-            this.percentagem2 = percentagem2;
+            this.percentagemFicheiro = percentagem2;
             this.texto = texto;
         }
     }
