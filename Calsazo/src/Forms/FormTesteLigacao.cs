@@ -86,30 +86,30 @@ namespace Calsazo.Forms
                 if (iPs == null || iPs.Length == 0)
                     return;
 
-                IPAddress iPv4 = null, iPv6 = null;
+                IPAddress ipDestino = null, iPv6 = null;
 
                 foreach (IPAddress ip in iPs)
                 {
                     if (ip.AddressFamily == AddressFamily.InterNetwork)
-                        if (iPv4 == null)
-                            iPv4 = ip;
+                        if (ipDestino == null)
+                            ipDestino = ip;
 
                     if (ip.AddressFamily == AddressFamily.InterNetworkV6)
                         if (iPv6 == null)
                             iPv6 = ip;
                 }
 
-                if (iPv4 == null && iPv6 == null)
+                if (ipDestino == null && iPv6 == null)
                     return;
 
-                // With no IPv4 address the first IPv6 address is pinged instead, so iPv4 may hold
+                // With no IPv4 address the first IPv6 address is pinged instead, so ipDestino may hold
                 // an IPv6 address from here on.
-                if (iPv4 == null && iPv6 != null)
-                    iPv4 = iPv6;
+                if (ipDestino == null && iPv6 != null)
+                    ipDestino = iPv6;
 
                 int timeout = 1000;
                 string resultado = string.Empty;
-                Icmp Icmp = new Icmp(iPv4);
+                Icmp Icmp = new Icmp(ipDestino);
 
                 // A result of TimeSpan.MaxValue is treated as a timeout; any other value is
                 // rounded to whole milliseconds for display.
