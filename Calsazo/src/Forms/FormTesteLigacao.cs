@@ -109,11 +109,11 @@ namespace Calsazo.Forms
 
                 int timeout = 1000;
                 string resultado = string.Empty;
-                Icmp Icmp = new Icmp(ipDestino);
+                Icmp icmp = new Icmp(ipDestino);
 
                 // A result of TimeSpan.MaxValue is treated as a timeout; any other value is
                 // rounded to whole milliseconds for display.
-                TimeSpan tm = Icmp.Ping(timeout);
+                TimeSpan tm = icmp.Ping(timeout);
                 if (tm.Equals(TimeSpan.MaxValue))
                     DevExpress.XtraEditors.XtraMessageBox.Show("Timed out");
                 else
@@ -124,7 +124,7 @@ namespace Calsazo.Forms
                 // Each of the three pings runs on the UI thread with up to a 1000 ms timeout plus
                 // a 1000 ms pause, so the dialog can stay unresponsive for several seconds.
                 System.Threading.Thread.Sleep(1000);
-                tm = Icmp.Ping(timeout);
+                tm = icmp.Ping(timeout);
                 if (tm.Equals(TimeSpan.MaxValue))
                     DevExpress.XtraEditors.XtraMessageBox.Show("Timed out");
                 else
@@ -133,7 +133,7 @@ namespace Calsazo.Forms
                 }
 
                 System.Threading.Thread.Sleep(1000);
-                tm = Icmp.Ping(timeout);
+                tm = icmp.Ping(timeout);
                 if (tm.Equals(TimeSpan.MaxValue))
                     DevExpress.XtraEditors.XtraMessageBox.Show("Timed out");
                 else
