@@ -73,15 +73,15 @@ namespace Calsazo.Forms
         {
             try
             {
-                string urlServidor = cb_urls.Text.Trim();
-                urlServidor = urlServidor.Replace("http://", string.Empty);
-                urlServidor = urlServidor.Replace("https://", string.Empty);
-                int posicaoBarra = urlServidor.IndexOf("/");
+                string hostServidor = cb_urls.Text.Trim();
+                hostServidor = hostServidor.Replace("http://", string.Empty);
+                hostServidor = hostServidor.Replace("https://", string.Empty);
+                int posicaoBarra = hostServidor.IndexOf("/");
                 if (posicaoBarra >= 0)
-                    urlServidor = urlServidor.Substring(0, posicaoBarra);
-                urlServidor = urlServidor.Split(':')[0];
+                    hostServidor = hostServidor.Substring(0, posicaoBarra);
+                hostServidor = hostServidor.Split(':')[0];
 
-                IPAddress[] iPs = Dns.GetHostAddresses(urlServidor);
+                IPAddress[] iPs = Dns.GetHostAddresses(hostServidor);
 
                 if (iPs == null || iPs.Length == 0)
                     return;
