@@ -50,11 +50,11 @@ namespace Calsazo.Melnolia.Forms
                     //
                     if (!File.Exists(PathProgramas + @"Controls/MelnoliaLib.dll"))
                     {
-                        FormPerguntaActualizacao fpact = new FormPerguntaActualizacao();
-                        fpact._pathServidor = PathServidor;
-                        fpact._chave = this.Chave;
-                        fpact._programa = "MelnoliaLib.dll";
-                        fpact.ShowDialog();
+                        FormPerguntaActualizacao formPerguntaActualizacao = new FormPerguntaActualizacao();
+                        formPerguntaActualizacao._pathServidor = PathServidor;
+                        formPerguntaActualizacao._chave = this.Chave;
+                        formPerguntaActualizacao._programa = "MelnoliaLib.dll";
+                        formPerguntaActualizacao.ShowDialog();
 
                     }
                 }
