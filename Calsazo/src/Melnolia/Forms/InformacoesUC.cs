@@ -59,9 +59,9 @@ namespace Calsazo.Melnolia.Forms
                     }
                 }
                 //
-                Assembly a = Assembly.LoadFrom(PathProgramas + @"Controls/MelnoliaLib.dll");
-                Type t = a.GetType("Calsazo.MelnoliaLib.IPExterno");
-                MethodInfo miIPExterno = t.GetMethod("ObtemIPExterno", BindingFlags.Static | BindingFlags.Public);
+                Assembly assemblyMelnoliaLib = Assembly.LoadFrom(PathProgramas + @"Controls/MelnoliaLib.dll");
+                Type tipoIPExterno = assemblyMelnoliaLib.GetType("Calsazo.MelnoliaLib.IPExterno");
+                MethodInfo miIPExterno = tipoIPExterno.GetMethod("ObtemIPExterno", BindingFlags.Static | BindingFlags.Public);
                 //
                 string strIPExterno = (string)miIPExterno.Invoke(null, null);
                 return strIPExterno;
