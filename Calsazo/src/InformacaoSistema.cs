@@ -283,9 +283,9 @@ namespace Calsazo
                 // https://stackoverflow.com/questions/26348084/getting-ram-memory-size-with-wmi-returns-incorrect-values-in-windows-7
                 // Win32_ComputerSystem getTotalPhysicalMemory 
                 ManagementObjectSearcher _managementObjSearcher = new ManagementObjectSearcher("select * from Win32_ComputerSystem");
-                ManagementObjectCollection _searcherProcessorComputer = _managementObjSearcher.Get();
+                ManagementObjectCollection _searcherComputerSystem = _managementObjSearcher.Get();
 
-                foreach (ManagementObject obj in _searcherProcessorComputer)
+                foreach (ManagementObject obj in _searcherComputerSystem)
                 {
                     PropertyDataCollection properties = obj.Properties;
                     foreach (PropertyData MyProperty in properties)
