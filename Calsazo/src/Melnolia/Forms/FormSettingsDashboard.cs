@@ -34,11 +34,11 @@ namespace Calsazo.Melnolia.Forms
             DataTable dtPesquisasDashboardSettings = this._dtUtPesquisasDashboardSettings.Copy();
             foreach (DataRow dr in dtPesquisasDashboardSettings.Rows)
             {
-                string aux = dr["UDA_SP_NOME"].ToString();
+                string nomePesquisa = dr["UDA_SP_NOME"].ToString();
                 // The display name drops the prefix and turns underscores into spaces, e.g.
                 // "e_pesquisasDashboard_Vendas_Mes" becomes "Vendas Mes".
-                aux = aux.Replace("e_pesquisasDashboard_", "").Replace("_", " ");
-                dr["UDA_SP_NOME"] = aux;
+                nomePesquisa = nomePesquisa.Replace("e_pesquisasDashboard_", "").Replace("_", " ");
+                dr["UDA_SP_NOME"] = nomePesquisa;
             }
 
             this.dg_settingsPesquisas_utl_login.DataPropertyName = "UTL_LOGIN";
