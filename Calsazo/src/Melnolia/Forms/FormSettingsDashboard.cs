@@ -119,10 +119,10 @@ namespace Calsazo.Melnolia.Forms
                 if (posicaoDashboard != Convert.ToInt16(this._dtUtilizadorDashboardSettings.Rows[0]["UDS_DOCK"].ToString()))
                     this._dtUtilizadorDashboardSettings.Rows[0]["UDS_DOCK"] = posicaoDashboard;
 
-                bool ativoOriginalDashboard = (this._dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "1" ||
+                bool maximizadoOriginalDashboard = (this._dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "1" ||
                                                this._dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "True") ? true : false;
 
-                if (maximizadoDashboard != ativoOriginalDashboard)
+                if (maximizadoDashboard != maximizadoOriginalDashboard)
                     this._dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"] = maximizadoDashboard;
                 
             }
