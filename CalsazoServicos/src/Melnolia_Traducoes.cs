@@ -18,8 +18,8 @@ namespace Calsazo.Servicos
 	/// </summary>
 	public class Melnolia_Traducoes
 	{
-		private DataTable dtTelmeVanGetToBD;
-		private DataTable dtTelmeVan;
+		private DataTable dtTraducoesParaBD;
+		private DataTable dtTraducoes;
 
 		/// <summary>
 		/// The ws trad
@@ -57,11 +57,11 @@ namespace Calsazo.Servicos
 		/// <summary>
 		/// Initializes a new instance of the <see cref="Melnolia_Traducoes"/> class.
 		/// </summary>
-		/// <param name="su">.</param>
+		/// <param name="servTraducoes">.</param>
 		/// <param name="idiomaId">The idioma identifier.</param>
-		public Melnolia_Traducoes(Calsazo.servTraducoes.ServicoTraducoes su, int idiomaId, string frase, bool debug = false)
+		public Melnolia_Traducoes(Calsazo.servTraducoes.ServicoTraducoes servTraducoes, int idiomaId, string frase, bool debug = false)
 		{
-			WsTrad = su;
+			WsTrad = servTraducoes;
 
 			Frase = frase;
 
@@ -72,14 +72,14 @@ namespace Calsazo.Servicos
 			// The local schema is built before merging, so the columns read later by name
 			// (Programa, Form, Value and so on) always exist. This holds even if the service
 			// returns an empty table.
-			dtTelmeVan = CreateDataTable();
+			dtTraducoes = CreateDataTable();
 			DataTable dt = new DataTable(dtdataTableName);
 			WsTrad.TelmeVanucoesLoadextras(frase, idiomaId, ref dt);
 
-			dtTelmeVan.Merge(dt);
+			dtTraducoes.Merge(dt);
 		}
 
-		private List<TelmeVan_linha> ET = new List<TelmeVan_linha>();
+		private List<LinhaTraducao> linhasExportar = new List<LinhaTraducao>();
 
 		/// <summary>
 		/// Sets from Database
@@ -91,13 +91,13 @@ namespace Calsazo.Servicos
 
 			// The service is queried only when no row for this program is cached yet. Calling this
 			// again for the same program adds no duplicate rows.
-			if (dtTelmeVan.AsEnumerable().Where(x => x.Field<string>("Programa") == programId).ToList().Count == 0)
+			if (dtTraducoes.AsEnumerable().Where(x => x.Field<string>("Programa") == programId).ToList().Count == 0)
 			{
 
 				DataTable dt = new DataTable(dtdataTableName);
 				string s = WsTrad.TelmeVanucoesBusca(Frase, "TelmeVanucoes", ProgramId, IdiomaId, ref dt);
 
-				dtTelmeVan.Merge(dt);
+				dtTraducoes.Merge(dt);
 			}
 
 
@@ -134,7 +134,7 @@ namespace Calsazo.Servicos
 
 			// Only the rows for this program and for the form's runtime Name are applied. A form
 			// whose Name differs from the class name used at export gets no translations.
-			List<DataRow> list = dtTelmeVan.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name).ToList();
+			List<DataRow> list = dtTraducoes.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name).ToList();
 
 
 			foreach (var control in list)
@@ -204,7 +204,7 @@ namespace Calsazo.Servicos
 				toolTip = container.Components.OfType<ToolTip>().FirstOrDefault();
 			}
 
-			List<DataRow> list = dtTelmeVan.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name).ToList();
+			List<DataRow> list = dtTraducoes.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name).ToList();
 
 
 			foreach (var control in list)
@@ -261,7 +261,7 @@ namespace Calsazo.Servicos
 			{
 				// The column key is the grid name and the mapping name joined by a dot, the same
 				// form the export writes for these grids.
-				List<DataRow> list = dtTelmeVan.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name && r.Field<string>("Control") == grid.Name + "." + dgvc.MappingName).ToList();
+				List<DataRow> list = dtTraducoes.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name && r.Field<string>("Control") == grid.Name + "." + dgvc.MappingName).ToList();
 
 				if (list.Count > 0)
 					dgvc.HeaderText = list[0].Field<string>("Value");
@@ -276,7 +276,7 @@ namespace Calsazo.Servicos
 
 			foreach (GridBoundColumn dgvc in grid.Binder.InternalColumns)
 			{
-			   List<DataRow> list = dtTelmeVan.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name && r.Field<string>("Control") == grid.Name + "." + dgvc.MappingName).ToList();
+			   List<DataRow> list = dtTraducoes.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == FormInstance.Name && r.Field<string>("Control") == grid.Name + "." + dgvc.MappingName).ToList();
 
 				if (list.Count > 0)
 					dgvc.HeaderText = list[0].Field<string>("Value");
@@ -295,7 +295,7 @@ namespace Calsazo.Servicos
 			foreach (GridColumn col in grid.Columns)
 			{
 				// The key here is the grid view's name and the column's FieldName joined by a dot.
-				List<DataRow> list = dtTelmeVan.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == formInstance.Name && r.Field<string>("Control") == grid.Name + "." + col.FieldName).ToList();
+				List<DataRow> list = dtTraducoes.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == formInstance.Name && r.Field<string>("Control") == grid.Name + "." + col.FieldName).ToList();
 
 				if (list.Count > 0)
 					col.Caption = list[0].Field<string>("Value");
@@ -311,7 +311,7 @@ namespace Calsazo.Servicos
 
 			foreach (GridColumn col in grid.Columns)
 			{
-				List<DataRow> list = dtTelmeVan.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == formInstance.Name && r.Field<string>("Control") == grid.Name + "." + col.FieldName).ToList();
+				List<DataRow> list = dtTraducoes.AsEnumerable().Where(r => r.Field<string>("Programa") == programId && r.Field<string>("form") == formInstance.Name && r.Field<string>("Control") == grid.Name + "." + col.FieldName).ToList();
 
 				if (list.Count > 0)
 					col.Caption = list[0].Field<string>("Value");
@@ -358,7 +358,7 @@ namespace Calsazo.Servicos
 				// A string is found by its original text within one form and program. If no row
 				// matches, the original text is returned unchanged, so an untranslated string
 				// still shows its source text.
-				return dtTelmeVan.AsEnumerable().Where(x => x.Field<string>("ControlType") == "dTraducoes" && x.Field<string>("Property") == "String" && x.Field<string>("Form") == FormName && x.Field<string>("Programa") == ProgramId && x.Field<string>("Original") == Original).Select(x => x.Field<string>("Value")).FirstOrDefault() ?? Original;
+				return dtTraducoes.AsEnumerable().Where(x => x.Field<string>("ControlType") == "dTraducoes" && x.Field<string>("Property") == "String" && x.Field<string>("Form") == FormName && x.Field<string>("Programa") == ProgramId && x.Field<string>("Original") == Original).Select(x => x.Field<string>("Value")).FirstOrDefault() ?? Original;
 			}
 			catch (Exception)
 			{
@@ -402,7 +402,7 @@ namespace Calsazo.Servicos
 
 				// This is the reverse of GetString: it maps displayed text back to the original
 				// key. If two originals share the same translation, the first row found wins.
-				return dtTelmeVan.AsEnumerable().Where(x => x.Field<string>("ControlType") == "dTraducoes" && x.Field<string>("Property") == "String" && x.Field<string>("Form") == FormName && x.Field<string>("Programa") == ProgramId && x.Field<string>("Value") == Value).Select(x => x.Field<string>("Original")).FirstOrDefault() ?? Value;
+				return dtTraducoes.AsEnumerable().Where(x => x.Field<string>("ControlType") == "dTraducoes" && x.Field<string>("Property") == "String" && x.Field<string>("Form") == FormName && x.Field<string>("Programa") == ProgramId && x.Field<string>("Value") == Value).Select(x => x.Field<string>("Original")).FirstOrDefault() ?? Value;
 			}
 			catch (Exception)
 			{
@@ -686,11 +686,11 @@ namespace Calsazo.Servicos
 		/// <summary>
 		/// Sends information from "form" to Webservice.
 		/// </summary>
-		/// <param name="ass">The ass.</param>
+		/// <param name="assembly">The assembly.</param>
 		/// <param name="programId">The program identifier.</param>
 		/// <param name="idiomaId">The idioma identifier.</param>
 		/// <param name="debugValue">if set to <c>true</c> [debug value].</param>
-		public void GetToBD(Assembly ass, string programId, int idiomaId, bool debugValue = false)
+		public void GetToBD(Assembly assembly, string programId, int idiomaId, bool debugValue = false)
 		{
 
 			// Language id 0 means "no translation" throughout this class, so nothing is exported
@@ -707,9 +707,9 @@ namespace Calsazo.Servicos
 			if (debugValue)
 				Debug = true;
 
-			dtTelmeVanGetToBD = CreateDataTable();
-			ET.Clear();
-			foreach (Type type in ass.GetTypes())
+			dtTraducoesParaBD = CreateDataTable();
+			linhasExportar.Clear();
+			foreach (Type type in assembly.GetTypes())
 			{
 				// Only direct subclasses qualify, because the check is on the base type's simple
 				// name. A form that derives from another custom form is not scanned.
@@ -718,7 +718,7 @@ namespace Calsazo.Servicos
 					// Each form or user control type is built with its parameterless constructor,
 					// so its designer code runs and fills the controls to be read. A type with no
 					// such constructor makes CreateInstance throw, and nothing catches it here.
-					Control form = (Control)ass.CreateInstance(type.FullName);
+					Control form = (Control)assembly.CreateInstance(type.FullName);
 					// FormName is state shared with every Add method. It must be set before this
 					// form's controls are walked, so that each row is tagged with the right form.
 					FormName = type.Name;
@@ -771,7 +771,7 @@ namespace Calsazo.Servicos
 
 				string s = WsTrad.TelmeVanucoesInserir(Frase, "TelmeVanucoes", dt);
 
-				ET.Clear();
+				linhasExportar.Clear();
 
 			}
 			catch (System.Exception)
@@ -897,7 +897,7 @@ namespace Calsazo.Servicos
 
 				}
 
-				ET.Add(new TelmeVan_linha { Form = FormName, ControlType = cb.GetType().Name, Control = cb.Name, Original = s.TrimEnd('|'), Property = "Items", Value = s.TrimEnd('|'), ToolTip = GetToolTip(cb, toolTip), ValueToolTip = GetToolTip(cb, toolTip) });
+				linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = cb.GetType().Name, Control = cb.Name, Original = s.TrimEnd('|'), Property = "Items", Value = s.TrimEnd('|'), ToolTip = GetToolTip(cb, toolTip), ValueToolTip = GetToolTip(cb, toolTip) });
 
 			}
 		}
@@ -920,7 +920,7 @@ namespace Calsazo.Servicos
 
 			}
 
-			ET.Add(new TelmeVan_linha { Form = FormName, ControlType = clb.GetType().Name, Control = clb.Name, Original = s.TrimEnd('|'), Value = s.TrimEnd('|'), Property = "Items", ToolTip = GetToolTip(clb, toolTip), ValueToolTip = GetToolTip(clb, toolTip) });
+			linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = clb.GetType().Name, Control = clb.Name, Original = s.TrimEnd('|'), Value = s.TrimEnd('|'), Property = "Items", ToolTip = GetToolTip(clb, toolTip), ValueToolTip = GetToolTip(clb, toolTip) });
 
 		}
 
@@ -935,7 +935,7 @@ namespace Calsazo.Servicos
 				// Hidden columns are left out of the export.
 				if (column.Visible)
 				{
-					ET.Add(new TelmeVan_linha { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.Name, ToolTip = column.ToolTipText, ValueToolTip = column.ToolTipText });
+					linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.Name, ToolTip = column.ToolTipText, ValueToolTip = column.ToolTipText });
 				}
 			}
 		}
@@ -944,11 +944,11 @@ namespace Calsazo.Servicos
 		{
 			// The key for the caption uses the caption text itself, not a column name. Header rows
 			// are likewise keyed by their header text, which is what SetDataGrid matches on.
-			ET.Add(new TelmeVan_linha { Form = FormName, ControlType = dgv.GetType().Name, Original = dgv.CaptionText, Value = dgv.CaptionText, Property = "CaptionText", Control = dgv.Name + "." + dgv.CaptionText, ToolTip = "", ValueToolTip = "" });
+			linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = dgv.GetType().Name, Original = dgv.CaptionText, Value = dgv.CaptionText, Property = "CaptionText", Control = dgv.Name + "." + dgv.CaptionText, ToolTip = "", ValueToolTip = "" });
 
 			foreach (DataGridColumnStyle column in dgv.TableStyles[0].GridColumnStyles)
 			{
-				ET.Add(new TelmeVan_linha { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.HeaderText, ToolTip = "", ValueToolTip = "" });
+				linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.HeaderText, ToolTip = "", ValueToolTip = "" });
 			}
 
 		}
@@ -957,7 +957,7 @@ namespace Calsazo.Servicos
 		{
 			foreach (GridBoundColumn column in dgv.Binder.InternalColumns)
 			{
-				ET.Add(new TelmeVan_linha { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.MappingName, ToolTip = "", ValueToolTip = "" });
+				linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.MappingName, ToolTip = "", ValueToolTip = "" });
 			}
 
 		}
@@ -1035,7 +1035,7 @@ namespace Calsazo.Servicos
 		private void AddString(string key, string value)
 		{
 
-			ET.Add(new TelmeVan_linha { Form = FormName, ControlType = "dTraducoes", Control = FormName, Original = key, Value = value, Property = "String", ToolTip = "", ValueToolTip = "" });
+			linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = "dTraducoes", Control = FormName, Original = key, Value = value, Property = "String", ToolTip = "", ValueToolTip = "" });
 		}
 		/// <summary>
 		/// Adds the control.
@@ -1057,7 +1057,7 @@ namespace Calsazo.Servicos
 				if (original == string.Empty && tooltip == string.Empty)
 					return;
 
-				ET.Add(new TelmeVan_linha { Form = FormName, ControlType = controlType, Control = controlName, Original = original, Property = property, Value = original, ToolTip = tooltip, ValueToolTip = tooltip });
+				linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = controlType, Control = controlName, Original = original, Property = property, Value = original, ToolTip = tooltip, ValueToolTip = tooltip });
 			}
 			catch (Exception)
 			{
@@ -1074,7 +1074,7 @@ namespace Calsazo.Servicos
 			// A form with an empty or null caption adds no Form row.
 			if (formText != null && formText != string.Empty)
 			{
-				ET.Add(new TelmeVan_linha { Form = FormName, ControlType = "Form", Control = FormName, Original = formText, Value = formText, Property = "Text", ToolTip = "", ValueToolTip = "" });
+				linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = "Form", Control = FormName, Original = formText, Value = formText, Property = "Text", ToolTip = "", ValueToolTip = "" });
 			}
 		}
 
@@ -1087,10 +1087,10 @@ namespace Calsazo.Servicos
 		{
 			// The same table is reused on every export, so old rows are cleared first. Otherwise a
 			// second call would send the earlier rows again.
-			dtTelmeVanGetToBD.Rows.Clear();
-			foreach (TelmeVan_linha r in ET)
+			dtTraducoesParaBD.Rows.Clear();
+			foreach (LinhaTraducao r in linhasExportar)
 			{
-				DataRow dr = dtTelmeVanGetToBD.NewRow();
+				DataRow dr = dtTraducoesParaBD.NewRow();
 
 				// Programs whose id starts with "EXT_" (in any case) get one Programa value per
 				// form, e.g. "Ext_Tools" with form "FrmMain" becomes "Ext_Tools.FrmMain". All
@@ -1119,10 +1119,10 @@ namespace Calsazo.Servicos
 				dr["ToolTip"] = Debug ? "#" + r.Control : r.ToolTip;
 				dr["ValueToolTip"] = Debug ? "#" + r.Control : r.ToolTip;
 
-				dtTelmeVanGetToBD.Rows.Add(dr);
+				dtTraducoesParaBD.Rows.Add(dr);
 			}
 
-			return dtTelmeVanGetToBD;
+			return dtTraducoesParaBD;
 		}
 		/// <summary>
 		/// Gets the tool tip.
@@ -1187,7 +1187,7 @@ namespace Calsazo.Servicos
 			// The lookup matches on the original text alone, across every program and form in the
 			// cache. If the same text appears more than once, the first matching row's translation
 			// is used.
-			List<string> l = dtTelmeVan.AsEnumerable().Where(r => r.Field<string>("Original") == str).Select(n => n.Field<string>("Value")).ToList();
+			List<string> l = dtTraducoes.AsEnumerable().Where(r => r.Field<string>("Original") == str).Select(n => n.Field<string>("Value")).ToList();
 
 			if (l == null || l.Count == 0)
 				return str;
@@ -1235,7 +1235,7 @@ namespace Calsazo.Servicos
 		{
 
 			string s = string.Empty;
-			foreach (TelmeVan_linha control in ET)
+			foreach (LinhaTraducao control in linhasExportar)
 			{
 				s += control.ToString();
 			}
@@ -1271,7 +1271,7 @@ namespace Calsazo.Servicos
 		/// One scanned caption before it is sent to the service. Every field defaults to an empty
 		/// string rather than null, so ToString and the row copy never meet a null field.
 		/// </summary>
-		private class TelmeVan_linha
+		private class LinhaTraducao
 		{
 			public string Form = "";
 			public string ControlType = "";
