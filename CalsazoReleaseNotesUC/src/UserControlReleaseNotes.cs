@@ -248,7 +248,7 @@ namespace CalsazoReleaseNotesUC
                 }
             }
 
-            ReplaceEmtpyForGeral(_dsReleaseNotes);
+            ReplaceEmptyForGeral(_dsReleaseNotes);
             gc_releaseNotes.DataSource = _dsReleaseNotes.Tables[0];
             if (_isReleaseNotesMaster)
                 gridView.ExpandGroupLevel(0, true);
@@ -343,9 +343,9 @@ namespace CalsazoReleaseNotesUC
             }
         }
 
-        private void ReplaceEmtpyForGeral(DataSet Dt)
+        private void ReplaceEmptyForGeral(DataSet ds)
         {
-            foreach (DataRow RowNote in Dt.Tables[0].Rows)
+            foreach (DataRow RowNote in ds.Tables[0].Rows)
             {
                 // An empty or null Modulo is shown under the "Geral" group.
                 if (RowNote.IsNull("Modulo") || string.IsNullOrEmpty(RowNote["Modulo"].ToString()))
