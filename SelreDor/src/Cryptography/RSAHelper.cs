@@ -68,8 +68,8 @@ namespace SelreDor.Cryptography
             using (var txtReader = new StringReader(publicKeyFileContents))
             {
                 PemReader pr = new PemReader(txtReader);
-                RsaKeyParameters RsaKeyPair = (RsaKeyParameters)pr.ReadObject();
-                var rsaParameters = DotNetUtilities.ToRSAParameters(RsaKeyPair);
+                RsaKeyParameters publicKeyParameters = (RsaKeyParameters)pr.ReadObject();
+                var rsaParameters = DotNetUtilities.ToRSAParameters(publicKeyParameters);
 
 
                 RSACryptoServiceProvider csp = new RSACryptoServiceProvider();
@@ -81,7 +81,7 @@ namespace SelreDor.Cryptography
 
         private RSACryptoServiceProvider GetPrivateKeyFromPemFile()
         {
-            string[] dirsTocompile = new string[] { "SERVICOSCORE", "SERVICOS", "SERVICOSMOBILE" };
+            string[] dirsServicos = new string[] { "SERVICOSCORE", "SERVICOS", "SERVICOSMOBILE" };
 
             var rootPath = AppDomain.CurrentDomain.BaseDirectory.Split(new[] { Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar });
 
@@ -92,7 +92,7 @@ namespace SelreDor.Cryptography
             {
                 actualPath += $"{segment}{Path.DirectorySeparatorChar}";
 
-                if (dirsTocompile.Any(dirName => dirName == segment.ToUpper()))
+                if (dirsServicos.Any(dirName => dirName == segment.ToUpper()))
                 {
                     dirParent = new DirectoryInfo(actualPath).Parent?.FullName;
                     break;
