@@ -3650,7 +3650,7 @@ namespace Calsazo.Forms
                     RegAdobe = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Adobe");
                 if (RegAdobe == null)
                 {
-                    // se for nulo tentar via os diretorios dos Software -> Polices -> Adobe
+                    // se for nulo tentar via os diretorios dos Software -> Policies -> Adobe
                     var RegAdobePolicies = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("Policies").OpenSubKey("Adobe");
                     if (RegAdobePolicies == null)
                         RegAdobePolicies = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Policies").OpenSubKey("Adobe");

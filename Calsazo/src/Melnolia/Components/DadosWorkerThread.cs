@@ -11,7 +11,7 @@ namespace Calsazo.Melnolia.Components
     }
 
     /// <summary>
-    /// A progress message sent through ReportProgress: the operation, the second percentage and the text.
+    /// A progress message sent through ReportProgress: the operation, the file's percentage and the text.
     /// </summary>
     public class DadosWorkerThread
     {
@@ -19,15 +19,15 @@ namespace Calsazo.Melnolia.Components
         public int percentagemFicheiro;
         public string texto;
 
-        public DadosWorkerThread(Operacoes operacao, int percentagem2, string texto)
+        public DadosWorkerThread(Operacoes operacao, int percentagemFicheiro, string texto)
         {
-            AlteraOperacao(operacao, percentagem2, texto);
+            AlteraOperacao(operacao, percentagemFicheiro, texto);
         }
 
-        public void AlteraOperacao(Operacoes operacao, int percentagem2, string texto)
+        public void AlteraOperacao(Operacoes operacao, int percentagemFicheiro, string texto)
         {
             this.operacao = operacao;
-            this.percentagemFicheiro = percentagem2;
+            this.percentagemFicheiro = percentagemFicheiro;
             this.texto = texto;
         }
     }
