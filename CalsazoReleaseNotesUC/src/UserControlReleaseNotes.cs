@@ -82,8 +82,7 @@ namespace CalsazoReleaseNotesUC
         {
             // Packs are ordered by numeric value, highest first, and the last item, the lowest
             // pack, is the one selected.
-            List<string> sortedPacks = _listPacks.OrderByDescending(str => int.Parse(str)).ToList();
-            cb_packs.Properties.Items.AddRange(sortedPacks.ToArray());
+            cb_packs.Properties.Items.AddRange(_listPacks.OrderByDescending(str => int.Parse(str)).ToArray());
             if (cb_packs.Properties.Items.Count > 0)
                 cb_packs.SelectedIndex = cb_packs.Properties.Items.Count - 1;
 
@@ -244,7 +243,7 @@ namespace CalsazoReleaseNotesUC
                     // than looking up attachments by Id.
                     oldestReleaseNote["Attachments"] = Resources.attachment_16x16;
                     _dsReleaseNotes.Tables[0].Rows.Add(oldestReleaseNote);
-                    ((DevExpress.XtraGrid.Views.Base.BaseView)gridView).RefreshData();
+                    gridView.RefreshData();
                 }
             }
 

@@ -55,8 +55,7 @@ namespace Servidor
         public static DataTable Copia(DataTable t, string nome, string filtro, params string[] colunas)
         {
             var v = new DataView(t, filtro, null, DataViewRowState.CurrentRows);
-            var r = colunas.Length == 0 ? v.ToTable(nome) : v.ToTable(nome, false, colunas);
-            return r;
+            return colunas.Length == 0 ? v.ToTable(nome) : v.ToTable(nome, false, colunas);
         }
 
         public static DataSet Conjunto(params DataTable[] tabelas)

@@ -1024,8 +1024,7 @@ namespace Calsazo.Forms
 				}
 			}
 
-			Keys key = Keys.F5 | Keys.Shift;
-			if(keyData == key)
+			if(keyData == (Keys.F5 | Keys.Shift))
 			{
 				this.cb_debug.Visible = true;
 			}

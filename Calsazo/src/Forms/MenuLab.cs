@@ -997,8 +997,7 @@ namespace Calsazo.Forms
                             if (rows != null && rows.Length > 0)
                             {
                                 strLog = "2.6.7.2";
-                                BarButtonItem newItem = item;
-                                rpg_group.ItemLinks.Add(newItem);
+                                rpg_group.ItemLinks.Add(item);
 
                                 strLog = "2.6.7.3";
                                 rpg_group.Visible = true;
@@ -1784,8 +1783,7 @@ namespace Calsazo.Forms
                                                                     dtTemp,
                                                                     ref dsUtilizadorResultadosDashboard);
 
-                            DataTable dtPesquisasResultados = dsUtilizadorResultadosDashboard.Tables["RESULTADOS_DASHBOARD"];
-                            _dtResultadosDashboard = dtPesquisasResultados;
+                            _dtResultadosDashboard = dsUtilizadorResultadosDashboard.Tables["RESULTADOS_DASHBOARD"];
 
                             strLog = "9";
                             foreach (DataRow row in _dtUtPesquisasDashboardSettings.Rows)
@@ -2714,7 +2712,7 @@ namespace Calsazo.Forms
                     this.tc_programas.Visible = true;
                 }
 
-                ctLoadControl.SelectNextControl(((Control)ctLoadControl).Controls[0], true, true, true, true);
+                ctLoadControl.SelectNextControl(ctLoadControl.Controls[0], true, true, true, true);
 
                 if (this.panelControl_Dashboard.Visible)
                 {
@@ -2854,8 +2852,7 @@ namespace Calsazo.Forms
 
                 if (_modulosNomesVersoes.ContainsKey(TabPageSelecionadoID))
                 {
-                    string nomeVersao = _modulosNomesVersoes[TabPageSelecionadoID].ToString();
-                    this.barStaticItem_versao.Caption = nomeVersao;
+                    this.barStaticItem_versao.Caption = _modulosNomesVersoes[TabPageSelecionadoID].ToString();
                 }
                 else this.barStaticItem_versao.Caption = string.Empty;
 
@@ -3539,8 +3536,7 @@ namespace Calsazo.Forms
         {
             if (hasDashboard)
             {
-                bool isVisible = this.panelControl_Dashboard.Visible;
-                this.panelControl_Dashboard.Visible = !isVisible;
+                this.panelControl_Dashboard.Visible = !this.panelControl_Dashboard.Visible;
 
                 if (this.tc_programas.Visible)
                     this.tc_programas.BringToFront();

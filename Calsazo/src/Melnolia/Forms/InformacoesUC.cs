@@ -63,8 +63,7 @@ namespace Calsazo.Melnolia.Forms
                 Type tipoIPExterno = assemblyMelnoliaLib.GetType("Calsazo.MelnoliaLib.IPExterno");
                 MethodInfo miIPExterno = tipoIPExterno.GetMethod("ObtemIPExterno", BindingFlags.Static | BindingFlags.Public);
                 //
-                string strIPExterno = (string)miIPExterno.Invoke(null, null);
-                return strIPExterno;
+                return (string)miIPExterno.Invoke(null, null);
             }
             catch (Exception )
             {
