@@ -775,7 +775,7 @@ namespace Calsazo.Forms
 				int iAlter = strSql.IndexOf("ALTER ");
 				int iCreate = strSql.IndexOf("CREATE ");
 
-				if(iInsert == -1 && iDelete == -1 && iUpdate == -1 && iDrop == -1 && iAlter == -1 && iCreate == -1)
+				if(iDelete == -1 && iInsert == -1 && iUpdate == -1 && iDrop == -1 && iAlter == -1 && iCreate == -1)
 					return true;
 
 				return false;
