@@ -1173,9 +1173,9 @@ namespace Calsazo.Forms
                     return;
                 }
 
-                DataRow[] Val = this._dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'Versao'");
+                DataRow[] drVersao = this._dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'Versao'");
 
-                if (Val.Length != 1)
+                if (drVersao.Length != 1)
                 {
                     this.barButtonItem_releaseNotes.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                     return;
@@ -1349,11 +1349,11 @@ namespace Calsazo.Forms
         {
             try
             {
-                DataRow[] Val = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'NOME_LAB_LISTAGENS'");
-                if (Val != null)
-                    if (Val.Length > 0)
-                        if (Val[0]["EDS_VALOR"].ToString().Trim() != string.Empty)
-                            this.Text = " " + Val[0]["EDS_VALOR"].ToString().ToUpper() + " - " + this.NomeUtilizador.ToLower();
+                DataRow[] drNomeLab = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'NOME_LAB_LISTAGENS'");
+                if (drNomeLab != null)
+                    if (drNomeLab.Length > 0)
+                        if (drNomeLab[0]["EDS_VALOR"].ToString().Trim() != string.Empty)
+                            this.Text = " " + drNomeLab[0]["EDS_VALOR"].ToString().ToUpper() + " - " + this.NomeUtilizador.ToLower();
             }
             catch (Exception ex)
             {
@@ -2131,11 +2131,11 @@ namespace Calsazo.Forms
                 
 
                 strLog = "12";
-                DataRow[] data = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'VERIFICA_NOTIFICACOES'");
+                DataRow[] drSetup = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'VERIFICA_NOTIFICACOES'");
 
-                if (data.Length == 1)
+                if (drSetup.Length == 1)
                 {
-                    string val = data[0]["EDS_VALOR"].ToString().Trim();
+                    string val = drSetup[0]["EDS_VALOR"].ToString().Trim();
 
                     if (val == "Sim")
                     {
@@ -2143,10 +2143,10 @@ namespace Calsazo.Forms
                         NotificacoesGerais();
 
                         int minutos = 15;
-                        data = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'INTERVALO_VERIFICACAO_NOTIFICACOES'");
+                        drSetup = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'INTERVALO_VERIFICACAO_NOTIFICACOES'");
 
-                        if (data.Length == 1)
-                            minutos = Convert.ToInt32(data[0]["EDS_VALOR"].ToString());
+                        if (drSetup.Length == 1)
+                            minutos = Convert.ToInt32(drSetup[0]["EDS_VALOR"].ToString());
 
                         this.timerEmail.Interval = 1000 * 60 * minutos;
                         this.timerEmail.Start();
@@ -2168,11 +2168,11 @@ namespace Calsazo.Forms
                 VerificaSeMostraBotaoReleaseNotes();
 
                 strLog = "15";
-                DataRow[] val2 = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'ENDERECO_MANUAL_COLHEITAS'");
-                if (val2 != null)
-                    if (val2.Length > 0)
+                DataRow[] drManualColheitas = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'ENDERECO_MANUAL_COLHEITAS'");
+                if (drManualColheitas != null)
+                    if (drManualColheitas.Length > 0)
                     {
-                        _enderecoManualColheitas = val2[0]["EDS_VALOR"].ToString().Trim();
+                        _enderecoManualColheitas = drManualColheitas[0]["EDS_VALOR"].ToString().Trim();
                     }
                 barButtonItem_manual_colheitas.Enabled = false;
                 if (_enderecoManualColheitas != string.Empty) barButtonItem_manual_colheitas.Enabled = true;
@@ -3065,12 +3065,12 @@ namespace Calsazo.Forms
                     }
                 }
 
-                DataRow[] Val = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'Versao'");
+                DataRow[] drVersao = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'Versao'");
 
-                if (Val.Length != 1)
+                if (drVersao.Length != 1)
                     return;
 
-                int versao = Convert.ToInt32(Val[0]["EDS_VALOR"].ToString());
+                int versao = Convert.ToInt32(drVersao[0]["EDS_VALOR"].ToString());
 
                 string CLIENTEID = _dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'CLIENTEID'").FirstOrDefault()?["EDS_VALOR"].ToString().Trim();
 
@@ -3282,11 +3282,11 @@ namespace Calsazo.Forms
                 strLog = "1";
                 bool UsaMultiBD = true;
 
-                DataRow[] val = this._dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'CLIENTEID'");
-                if (val != null && val.Length > 0)
+                DataRow[] drClienteId = this._dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'CLIENTEID'");
+                if (drClienteId != null && drClienteId.Length > 0)
                 {
-                    string strVariavel = val[0]["EDS_VALOR"].ToString().Trim();
-                    if (strVariavel == "SELVONIA") UsaMultiBD = false;
+                    string strClienteId = drClienteId[0]["EDS_VALOR"].ToString().Trim();
+                    if (strClienteId == "SELVONIA") UsaMultiBD = false;
                 }
 
                 strLog = "2";
@@ -3417,11 +3417,11 @@ namespace Calsazo.Forms
                 if (this._debugTimeProcessor) MessageBox.Show(tpc.ToString());
 
                 strLog = "13";
-                DataRow[] val2 = this._dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'ENDERECO_MANUAL_COLHEITAS'");
-                if (val2 != null)
-                    if (val2.Length > 0)
+                DataRow[] drManualColheitas = this._dsSetupGeral.Tables["MELNOLIA_SETUP"].Select("EDS_PARAMETRO = 'ENDERECO_MANUAL_COLHEITAS'");
+                if (drManualColheitas != null)
+                    if (drManualColheitas.Length > 0)
                     {
-                        this._enderecoManualColheitas = val2[0]["EDS_VALOR"].ToString().Trim();
+                        this._enderecoManualColheitas = drManualColheitas[0]["EDS_VALOR"].ToString().Trim();
                     }
                 barButtonItem_manual_colheitas.Enabled = false;
                 if (this._enderecoManualColheitas != string.Empty) barButtonItem_manual_colheitas.Enabled = true;
@@ -3482,11 +3482,11 @@ namespace Calsazo.Forms
                 if (_frmSettingsDashboard.ShowDialog() == DialogResult.OK)
                 {
                     strLog = "2.1";
-                    DataTable changes = _frmSettingsDashboard._dtUtilizadorDashboardSettings?.GetChanges();
-                    if (changes != null) this.updateSettingsDashboard = true;
+                    DataTable alteracoesDashboard = _frmSettingsDashboard._dtUtilizadorDashboardSettings?.GetChanges();
+                    if (alteracoesDashboard != null) this.updateSettingsDashboard = true;
 
-                    DataTable changes2 = _frmSettingsDashboard._dtUtPesquisasDashboardSettings.GetChanges();
-                    if (changes2 != null) this.updatePesquisasSettingsDashboard = true;
+                    DataTable alteracoesPesquisas = _frmSettingsDashboard._dtUtPesquisasDashboardSettings.GetChanges();
+                    if (alteracoesPesquisas != null) this.updatePesquisasSettingsDashboard = true;
 
                     _dtUtilizadorDashboardSettings = _frmSettingsDashboard._dtUtilizadorDashboardSettings?.Copy();
                     _dtUtPesquisasDashboardSettings = _frmSettingsDashboard._dtUtPesquisasDashboardSettings.Copy();
@@ -3502,8 +3502,8 @@ namespace Calsazo.Forms
                         udsStartState = _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "1" || _dtUtilizadorDashboardSettings.Rows[0]["UDS_START_STATE"].ToString() == "True" ? true : false;
 
                         strLog = "2.3";
-                        string result1 = this._servUtil.GravaUtilizadorDashboardSettings(this.Chave, "Menulab", this.LoginUtilizador, udsDock, udsStartState);
-                        if (result1 == "Sair") return;
+                        string resultadoDashboard = this._servUtil.GravaUtilizadorDashboardSettings(this.Chave, "Menulab", this.LoginUtilizador, udsDock, udsStartState);
+                        if (resultadoDashboard == "Sair") return;
                     }
 
                     strLog = "2.3";
@@ -3517,8 +3517,8 @@ namespace Calsazo.Forms
                     }
 
                     strLog = "2.4";
-                    string result2 = this._servUtil.GravaUtilizadorPesquisasDashboardSettings(this.Chave, "Menulab", dtTemp);
-                    if (result2 == "Sair") return;
+                    string resultadoPesquisas = this._servUtil.GravaUtilizadorPesquisasDashboardSettings(this.Chave, "Menulab", dtTemp);
+                    if (resultadoPesquisas == "Sair") return;
 
                     InicializacaoDashboard();
                     _frmSettingsDashboard.Close();
