@@ -217,7 +217,6 @@ namespace Calsazo.Tests
                 Ui.Chama(m, "timerEmail_Tick", null, EventArgs.Empty);
                 servUtil.Url = url;
                 Assert.True(timer.Enabled);
-                foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
             });
         }
 
