@@ -40,7 +40,7 @@ namespace Calsazo.Tests
                 Assert.Equal(DockStyle.Bottom, painel.Dock);
                 Assert.Equal(BarItemVisibility.Always, Ui.Campo<BarButtonItem>(m, "barButtonItem_dashboard").Visibility);
                 Assert.Equal(new[] { "Manutenção", "Resultados disponíveis" }, Grelha(m, "Notificacoes").Rows.Cast<DataRow>().Select(r => r["NTF_ASSUNTO"].ToString()));
-                Assert.Equal(new[] { "maria", "admin" }, Grelha(m, "Lotes").Rows.Cast<DataRow>().Select(r => r["LOT_UTILIZADOR"].ToString()));
+                Assert.Equal(new[] { "maria", "admin" }, Grelha(m, "Lotes Abertos").Rows.Cast<DataRow>().Select(r => r["LOT_UTILIZADOR"].ToString()));
 
                 Ui.Chama(m, "NotificacoesDashboard");
                 AlertForm alerta = MenuLabTests.Alertas("Notificacoes").Last();
@@ -54,14 +54,14 @@ namespace Calsazo.Tests
                     if (f == null || !f.Visible) return;
                     escolhe.Stop();
                     Ui.Campo<RadioButton>(f, "rB_direita").Checked = true;
-                    f._dtUtPesquisasDashboardSettings.Select("UDA_SP_NOME = 'Lotes'")[0]["UDPS_IS_SHOW"] = false;
+                    f._dtUtPesquisasDashboardSettings.Select("UDA_SP_NOME = 'Lotes Abertos'")[0]["UDPS_IS_SHOW"] = false;
                     Ui.Campo<Button>(f, "sB_Gravar").PerformClick();
                 };
                 escolhe.Start();
                 Ui.Chama(m, "sB_SettingsDashboard_Click", null, System.EventArgs.Empty);
                 escolhe.Dispose();
                 Assert.Equal(DockStyle.Right, painel.Dock);
-                Assert.False(Ui.Campo<NavBarControl>(m, "navBarControl_Pesquisas").Groups["navBarGroup_Lotes"].Visible);
+                Assert.False(Ui.Campo<NavBarControl>(m, "navBarControl_Pesquisas").Groups["navBarGroup_Lotes Abertos"].Visible);
                 Assert.True(Ui.Campo<NavBarControl>(m, "navBarControl_Pesquisas").Groups["navBarGroup_Notificacoes"].Visible);
 
                 DataSet ds = null;
@@ -69,8 +69,11 @@ namespace Calsazo.Tests
                 Assert.Equal("1", ds.Tables[0].Rows[0]["UDS_DOCK"].ToString());
                 ds = null;
                 servico.ObtemUtilizadorPesquisasDashboardSettings(m.Chave, "Menulab", "maria", ref ds);
-                Assert.Equal("False", ds.Tables[0].Select("UDA_SP_NOME = 'e_pesquisasDashboard_Lotes'")[0]["UDPS_IS_SHOW"].ToString());
+                Assert.Equal("False", ds.Tables[0].Select("UDA_SP_NOME = 'e_pesquisasDashboard_Lotes_Abertos'")[0]["UDPS_IS_SHOW"].ToString());
 
+                // after a notifications tick has refreshed the grids, the Dashboard button still hides and shows the panel
+                Ui.Chama(m, "timerEmail_Tick", null, System.EventArgs.Empty);
+                foreach (AlertForm f in Application.OpenForms.OfType<AlertForm>().ToList()) f.Close();
                 Ui.Chama(m, "sB_MinimizarDashboard_Click", null, System.EventArgs.Empty);
                 Assert.False(painel.Visible);
                 MenuLabTests.Clica(m, "barButtonItem_dashboard_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_dashboard"));

@@ -8,11 +8,12 @@ using Xunit;
 namespace Calsazo.Tests
 {
     [Collection("Servidor")]
-    public class LigacaoTests
+    public class LigacaoTests : IClassFixture<ServidorAdFixture>
     {
         private readonly ServidorFixture _servidor;
+        private readonly ServidorAdFixture _antigo;
 
-        public LigacaoTests(ServidorFixture servidor) { _servidor = servidor; }
+        public LigacaoTests(ServidorFixture servidor, ServidorAdFixture antigo) { _servidor = servidor; _antigo = antigo; }
 
         [Fact]
         public void ConnectionTest_ListsTheAddresses_ShowsServerTimeAndPing_AndTheSavedAddressIsUsedFromThenOn()
@@ -35,14 +36,19 @@ namespace Calsazo.Tests
                 Ui.Chama(f, "b_gravar_ligacao_Click", f, EventArgs.Empty);
             });
 
-            Programa.Arranca(_servidor.Url, login =>
+            // the login starts on the old server (Active Directory, where every sign-in is rita); after the
+            // connection test its own calls go to the saved one, where the AD sign-in is maria
+            Programa.Arranca(_antigo.Url, login =>
             {
                 Ui.Chama(login, "pb_teste_ligacao_Click", login, EventArgs.Empty);
                 Assert.Equal(outro, login.PathServ);
+                Programa.Entra(login, "maria", "Maria#2024");
+                Ui.Espera(() => login.DialogResult == DialogResult.OK, 60000);
+                Assert.Equal("maria", login.LoginUtilizador);
             });
 
             // MenuLab.xml's two addresses, then the one in use
-            Assert.Equal(new object[] { "http://127.0.0.1:8080/", "http://localhost:8080/", _servidor.Url }, urls);
+            Assert.Equal(new object[] { "http://127.0.0.1:8080/", "http://localhost:8080/", _antigo.Url }, urls);
             DateTime horaServidor = DateTime.ParseExact(hora.Substring("Hora serv: ".Length), "dd-MM-yyyy HH:mm:ss", null);
             Assert.True(Math.Abs((horaServidor - DateTime.Now).TotalMinutes) < 5, hora);
             Assert.Matches(@"^: Resposta: \d+ms\nResposta: \d+ms\nResposta: \d+ms$", Ui.UltimaMensagem());

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Calsazo.Forms;
@@ -43,6 +44,20 @@ namespace Calsazo.Tests
         internal static int LinksAjuda(MenuLab m) => Ui.Campo<BarSubItem>(m, "barSubItem_help").ItemLinks.Count;
 
         private ServicoUtilizadores Proxy() => _servidor.Utilizadores();
+
+        // Moves the selected program to the right-hand pane (the tab header's arrow).
+        internal static void ParaADireita(MenuLab m) => Ui.Chama(m, "tc_programas_CustomHeaderButtonClick", null, new CustomHeaderButtonEventArgs());
+
+        // Ctrl+F12 as the main window's message filter gets it, with Ctrl down in Mono's keyboard state.
+        private static void CtrlF12(MenuLab m)
+        {
+            object driver = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetField("driver", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            byte[] teclas = Ui.Campo<byte[]>(Ui.Campo<object>(driver, "Keyboard"), "key_state_table");
+            Message f12 = Message.Create(m.Handle, 256, (IntPtr)Keys.F12, IntPtr.Zero);
+            teclas[(int)Keys.ControlKey] = 0x80;
+            try { m.PreFilterMessage(ref f12); }
+            finally { teclas[(int)Keys.ControlKey] = 0; }
+        }
 
         [Fact]
         public void MainWindow_RibbonFromTheUsersGroups_StatusBar_Title_HelpLinks()
@@ -152,7 +167,7 @@ namespace Calsazo.Tests
             });
         }
 
-        // Choosing the other company: new key, that company's menu and access, open tabs closed.
+        // Choosing the other company: new key, that company's menu and access, open tabs of both panes closed.
         [Fact]
         public void CompanySwitch_NewKeyMenuAndAccess()
         {
@@ -161,11 +176,17 @@ namespace Calsazo.Tests
                 string chave = m.Chave;
                 int links = LinksAjuda(m);
                 m.AbrePrograma("Lab_Analises", false, null);
+                m.AbrePrograma("Lab_Analises", false, null);
+                ParaADireita(m);
                 Ui.Campo<BarEditItem>(m, "barEditItem_empresa").EditValue = "Lab Norte";
                 Assert.Equal(links, LinksAjuda(m));
                 Assert.Equal("Lab Norte", m.Empresa);
                 Assert.NotEqual(chave, m.Chave);
                 Assert.Empty(Separadores(m));
+                var direita = Ui.Campo<XtraTabControl>(m, "tc_programas_second");
+                Assert.Empty(direita.TabPages);
+                Assert.False(direita.Visible);
+                Assert.Equal(DockStyle.Fill, Ui.Campo<XtraTabControl>(m, "tc_programas").Dock);
                 Assert.Equal(new[] { "Lab_Analises", "Util_Notificacoes" },
                     m.DsUtilizadoresLogin.Tables["PROGRAMAS_UTILIZADOR"].Rows.Cast<DataRow>().Select(r => r["PRO_ID"].ToString()));
                 Assert.Equal("i", Ui.Campo<Hashtable>(m, "_programas")["Lab_Analises"]);
@@ -245,8 +266,8 @@ namespace Calsazo.Tests
             });
         }
 
-        // Ctrl+F12 (Login) logs in again and hands the new key to the open modules (the manual tab open beside
-        // them), Shift+F5 reloads the setup; neither adds the help links or the local IPs again. Closing the
+        // Ctrl+F12 (Login), still there after a re-login that failed, logs in again and hands the new key to the
+        // open modules of both panes (the manual tab open beside them), Shift+F5 reloads the setup; neither adds the help links or the local IPs again. Closing the
         // window logs the session off and revokes the auth API's refresh token.
         [Fact]
         public void Relogin_ReloadSetup_LogOffOnClose()
@@ -256,17 +277,33 @@ namespace Calsazo.Tests
             {
                 Clica(m, "barButtonItem_manual_colheitas_ItemClick", Ui.Campo<BarItem>(m, "barButtonItem_manual_colheitas"));
                 m.AbrePrograma("Lab_Analises", false, null);
-                chave = m.Chave;
+                m.AbrePrograma("Lab_Analises", false, null);
+                ParaADireita(m);
                 int links = LinksAjuda(m);
                 string ips = Ui.Campo<BarItem>(m, "barStaticItem_ip").SuperTip.Items[0].Text;
-                Ui.QuandoAbrir<FormLogin>(login =>
+                Action<FormLogin> entra = login =>
                 {
                     Ui.Espera(() => Ui.Campo<Control>(login, "pb_OK").Enabled);
                     Programa.Entra(login, "maria", "Maria#2024");
-                });
-                Ui.Chama(m, "Login");
+                };
+
+                // a re-login that fails after the login window's OK leaves Ctrl+F12 working
+                var servUtil = Ui.Campo<ServicoUtilizadores>(m, "_servUtil");
+                string url = servUtil.Url;
+                servUtil.Url = _servidor.Url + "Servicos/Nenhum.asmx";
+                Ui.QuandoAbrir(entra);
+                Ui.LimpaMensagens();
+                CtrlF12(m);
+                Assert.Contains("Erro em Login(8)", Ui.UltimaMensagem());
+                servUtil.Url = url;
+
+                chave = m.Chave;
+                using (Ui.QuandoAbrir(entra))
+                    CtrlF12(m);
                 Assert.NotEqual(chave, m.Chave);
                 Control modulo = Ui.Campo<XtraTabControl>(m, "tc_programas").TabPages[1].Controls[0];
+                Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
+                modulo = Ui.Campo<XtraTabControl>(m, "tc_programas_second").TabPages[0].Controls[0];
                 Assert.Equal(m.Chave, modulo.GetType().GetProperty("key").GetValue(modulo));
                 Assert.Equal("Sessão inválida", Proxy().BuscaFraseOutraEmpresaMaisProgramasUtilizador(chave, "MenuLab", "Lab Central", out _, out _));
                 Assert.Equal(links, LinksAjuda(m));

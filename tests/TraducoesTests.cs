@@ -52,6 +52,12 @@ namespace Calsazo.Tests
             }
         }
 
+        // A dialog built with its data (no parameterless constructor): GetToBD passes it by.
+        public class FormDetalhe : Form
+        {
+            public FormDetalhe(string processo) { Text = processo; }
+        }
+
         [Fact]
         public void ExtrasLoadedByConstructor_TranslateFormAndStrings()
         {

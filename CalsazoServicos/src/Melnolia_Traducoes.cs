@@ -713,11 +713,11 @@ namespace Calsazo.Servicos
 			{
 				// Only direct subclasses qualify, because the check is on the base type's simple
 				// name. A form that derives from another custom form is not scanned.
-				if (type.BaseType != null && (type.BaseType.Name == "Form" || type.BaseType.Name == "UserControl"))
+				if (type.BaseType != null && (type.BaseType.Name == "Form" || type.BaseType.Name == "UserControl") && type.GetConstructor(Type.EmptyTypes) != null)
 				{
 					// Each form or user control type is built with its parameterless constructor,
 					// so its designer code runs and fills the controls to be read. A type with no
-					// such constructor makes CreateInstance throw, and nothing catches it here.
+					// such constructor (a dialog built with its data) is skipped.
 					Control form = (Control)assembly.CreateInstance(type.FullName);
 					// FormName is state shared with every Add method. It must be set before this
 					// form's controls are walked, so that each row is tagged with the right form.

@@ -1487,7 +1487,11 @@ namespace Calsazo.Forms
 
 			DialogResult result = form.ShowDialog();
 			if(result == DialogResult.OK)
+			{
 				this.PathServ = form.Url;
+				this._servUtil.Url = this.PathServ + "Servicos/ServicoUtilizadores.asmx";
+				this._servUtilitarios.Url = this.PathServ + "Servicos/ServicoUtilitarios.asmx";
+			}
 		}
 
 		private void pb_teste_ligacao_MouseHover(object sender, EventArgs e)

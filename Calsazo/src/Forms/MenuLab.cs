@@ -1301,6 +1301,10 @@ namespace Calsazo.Forms
             {
                 this.tc_programas.TabPages.Clear();
                 this.tc_programas.Visible = false;
+
+                this.tc_programas_second.TabPages.Clear();
+                this.tc_programas_second.Visible = false;
+                this.tc_programas.Dock = DockStyle.Fill;
             }
             catch (Exception ex)
             {
@@ -1315,7 +1319,7 @@ namespace Calsazo.Forms
 
             try
             {
-                foreach (XtraTabPage TP in this.tc_programas.Controls)
+                foreach (XtraTabPage TP in this.tc_programas.Controls.Cast<Control>().Concat(this.tc_programas_second.Controls.Cast<Control>()))
                 {
                     if (TP.Text == "Inicio" ||
                         TP.Text == "Ajuda" ||
@@ -1690,6 +1694,7 @@ namespace Calsazo.Forms
                         }
                     }
                     updateDashboardTables = false;
+                    hasDashboard = true;
                     return;
                 }
 
@@ -1855,7 +1860,7 @@ namespace Calsazo.Forms
                                         foreach (DataRow rowPesquisa in _dtResultadosDashboard.Rows)
                                         {
                                             strLog = "18";
-                                            if (rowPesquisa["DAS_SP_NOME"].ToString() == "e_pesquisasDashboard_" + drDefinicoes["UDA_SP_NOME"].ToString())
+                                            if (rowPesquisa["DAS_SP_NOME"].ToString() == "e_pesquisasDashboard_" + drDefinicoes["UDA_SP_NOME"].ToString().Replace(" ", "_"))
                                             {
                                                 StringReader strReader = new StringReader(rowPesquisa["DAS_RESULTADO"].ToString());
                                                 XmlReaderSettings xmlSettings = new XmlReaderSettings();
@@ -2291,8 +2296,14 @@ namespace Calsazo.Forms
                     if (Control)
                     {
                         _emFaseDeLogin = true;
-                        Login();
-                        _emFaseDeLogin = false;
+                        try
+                        {
+                            Login();
+                        }
+                        finally
+                        {
+                            _emFaseDeLogin = false;
+                        }
 
                         return true;
                     }
