@@ -86,6 +86,14 @@ namespace DevExpress.XtraTab
             if (page != null) RaiseClose(page);
         }
 
+        // Mono leaves a page that already has a window (one moved here from another tab control) under its hidden
+        // parking window when this control, hidden so far, has none: make this control's window with its parent's.
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null) Parent.HandleCreated += (s, a) => { if (!IsHandleCreated) CreateHandle(); };
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
