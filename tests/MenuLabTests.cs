@@ -46,7 +46,7 @@ namespace Calsazo.Tests
         private ServicoUtilizadores Proxy() => _servidor.Utilizadores();
 
         // Moves the selected program to the right-hand pane (the tab header's arrow).
-        internal static void ParaADireita(MenuLab m) => Ui.Chama(m, "tc_programas_CustomHeaderButtonClick", null, new CustomHeaderButtonEventArgs());
+        private static void ParaADireita(MenuLab m) => Ui.Chama(m, "tc_programas_CustomHeaderButtonClick", null, new CustomHeaderButtonEventArgs());
 
         // Ctrl+F12 as the main window's message filter gets it, with Ctrl down in Mono's keyboard state.
         private static void CtrlF12(MenuLab m)
@@ -267,8 +267,9 @@ namespace Calsazo.Tests
         }
 
         // Ctrl+F12 (Login), still there after a re-login that failed, logs in again and hands the new key to the
-        // open modules of both panes (the manual tab open beside them), Shift+F5 reloads the setup; neither adds the help links or the local IPs again. Closing the
-        // window logs the session off and revokes the auth API's refresh token.
+        // open modules of both panes (the manual tab open beside them), Shift+F5 reloads the setup; neither adds
+        // the help links or the local IPs again. Closing the window logs the session off and revokes the auth
+        // API's refresh token.
         [Fact]
         public void Relogin_ReloadSetup_LogOffOnClose()
         {
