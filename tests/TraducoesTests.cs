@@ -28,12 +28,13 @@ namespace Calsazo.Tests
             public Label l_titulo = new Label { Name = "l_titulo", Text = "Relatório" };
             public DataGridView dgv = new DataGridView { Name = "dgv" };
             public CheckedListBox clb = new CheckedListBox { Name = "clb" };   // filled at run time
+            public DataGrid dg_notas = new DataGrid { Name = "dg_notas", CaptionText = "Notas" };   // no table styles
             public string Imprimir => dTraducoes["Imprimir"];
             public FormRelatorio()
             {
                 Name = "FormRelatorio"; Text = "Relatórios";
                 dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "c_num", HeaderText = "Número", ToolTipText = "Número do processo" });
-                Controls.AddRange(new Control[] { l_titulo, dgv, clb });
+                Controls.AddRange(new Control[] { l_titulo, dgv, clb, dg_notas });
             }
         }
 
@@ -125,6 +126,7 @@ namespace Calsazo.Tests
             var linhas = Linhas("TST_Traducoes");
             Assert.Contains("FormRelatorio|l_titulo|Relatório", linhas);
             Assert.Contains("ControlAnalises|l_titulo|Análises (módulo stand-in)", linhas);
+            Assert.Contains("FormRelatorio|dg_notas.Notas|Notas", linhas);
             Assert.Contains(linhas, l => l.StartsWith("FormRelatorio|") && l.EndsWith("|Imprimir"));
 
             t.SetFromBD("TST_Traducoes");

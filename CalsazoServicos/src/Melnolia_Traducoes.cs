@@ -946,10 +946,12 @@ namespace Calsazo.Servicos
 			// are likewise keyed by their header text, which is what SetDataGrid matches on.
 			linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = dgv.GetType().Name, Original = dgv.CaptionText, Value = dgv.CaptionText, Property = "CaptionText", Control = dgv.Name + "." + dgv.CaptionText, ToolTip = "", ValueToolTip = "" });
 
-			foreach (DataGridColumnStyle column in dgv.TableStyles[0].GridColumnStyles)
-			{
-				linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.HeaderText, ToolTip = "", ValueToolTip = "" });
-			}
+			// A grid with no table styles has only its caption to export.
+			if (dgv.TableStyles.Count > 0)
+				foreach (DataGridColumnStyle column in dgv.TableStyles[0].GridColumnStyles)
+				{
+					linhasExportar.Add(new LinhaTraducao { Form = FormName, ControlType = column.GetType().Name, Original = column.HeaderText, Value = column.HeaderText, Property = "HeaderText", Control = dgv.Name + "." + column.HeaderText, ToolTip = "", ValueToolTip = "" });
+				}
 
 		}
 
